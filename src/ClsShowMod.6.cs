@@ -7,7 +7,7 @@ namespace NETERP
     /// Dispatches menu keys to screen classes. It holds no state, so one instance can serve every
     /// menu click.
     /// </summary>
-    class ClsShowMod
+    partial class ClsShowMod
     {
         #region 基础资料
 

@@ -1,0 +1,67 @@
+using Pub_Class;
+
+namespace WarM
+{
+    public class Gy_BarCodeBillList : FrmBase { }
+    public class IC_MateOutBillList_K3 : FrmBase { }
+    public class K3_ICMOList : FrmBase { }
+    public class K3_PoinStockList : FrmBase { }
+    public class KF_ICInventoryList : FrmBase { }
+    public class Kf_CheckStockBill : FrmBase { }
+    public class Kf_CheckStockBillList : FrmBase { }
+    public class Kf_EntrustCheckStockBill : FrmBase { }
+    public class Kf_EntrustCheckStockBillList : FrmBase { }
+    public class Kf_EntrustInBill : FrmBase { }
+    public class Kf_EntrustInBillList : FrmBase { }
+    public class Kf_EntrustOutBill : FrmBase { }
+    public class Kf_EntrustOutBillList : FrmBase { }
+    public class Kf_InceptEntInBill : FrmBase { }
+    public class Kf_InceptEntInBillList : FrmBase { }
+    public class Kf_InceptEntOutBill : FrmBase { }
+    public class Kf_InceptEntOutBillList : FrmBase { }
+    public class Kf_MateOutBill : FrmBase { }
+    public class Kf_MateOutBillList : FrmBase { }
+    public class Kf_MateOutBillList_K3 : FrmBase { }
+    public class Kf_MateOutBill_K3 : FrmBase { }
+    public class Kf_MateOutInBookReport : FrmBase { }
+    public class Kf_MateOutRequestBill : FrmBase { }
+    public class Kf_MateOutRequestBillList : FrmBase { }
+    public class Kf_MateOutSumReport : FrmBase { }
+    public class Kf_MateStockAccount : FrmBase { }
+    public class Kf_MoveStockBill : FrmBase { }
+    public class Kf_MoveStockBillList : FrmBase { }
+    public class Kf_MoveStockBillList_K3 : FrmBase { }
+    public class Kf_MoveStockBill_K3 : FrmBase { }
+    public class Kf_OtherInBill : FrmBase { }
+    public class Kf_OtherInBillList : FrmBase { }
+    public class Kf_OtherInBillList_K3 : FrmBase { }
+    public class Kf_OtherInBill_K3 : FrmBase { }
+    public class Kf_OtherOutBill : FrmBase { }
+    public class Kf_OtherOutBillList : FrmBase { }
+    public class Kf_OtherOutBillList_K3 : FrmBase { }
+    public class Kf_OtherOutBill_K3 : FrmBase { }
+    public class Kf_POStockInBill : FrmBase { }
+    public class Kf_POStockInBillList : FrmBase { }
+    public class Kf_POStockInBillList_K3 : FrmBase { }
+    public class Kf_POStockInBill_K3 : FrmBase { }
+    public class Kf_PStockInOutReport : FrmBase { }
+    public class Kf_PStockInOutSumReport : FrmBase { }
+    public class Kf_ProductInBill : FrmBase { }
+    public class Kf_ProductInBillList : FrmBase { }
+    public class Kf_ProductInBillList_K3 : FrmBase { }
+    public class Kf_ProductInBill_K3 : FrmBase { }
+    public class Kf_SafeStockReport : FrmBase { }
+    public class Kf_SellOutBill : FrmBase { }
+    public class Kf_SellOutBillList : FrmBase { }
+    public class Kf_SellOutBillList_K3 : FrmBase { }
+    public class Kf_SellOutBill_K3 : FrmBase { }
+    public class Sb_EquipRepairWorkBill : FrmBase { }
+    public class Sb_EquipRepairWorkBillList : FrmBase { }
+    public class Sc_MonthSource : FrmBase { }
+    public class Sc_MouldCostMoneyBill : FrmBase { }
+    public class Sc_MouldCostMoneyBillList : FrmBase { }
+    public class Sec_ServiceBalBill : FrmBase { }
+    public class Sec_ServiceBalBillList : FrmBase { }
+    public class Sec_ServiceBilling : FrmBase { }
+    public class Sec_ServiceBillingList : FrmBase { }
+}

@@ -1,0 +1,61 @@
+using Pub_Class;
+
+namespace WorkM
+{
+    public class Crm_WorkMonthPlanBill : FrmBase { }
+    public class Crm_WorkMonthPlanBillList : FrmBase { }
+    public class IC_MateOutRequestBillList : FrmBase { }
+    public class IC_MateOutRequestBillRList : FrmBase { }
+    public class Kf_ProcInBill : FrmBase { }
+    public class Kf_ProcInBillList : FrmBase { }
+    public class Kf_ProcOutBill : FrmBase { }
+    public class Kf_ProcOutBillList : FrmBase { }
+    public class Sb_EquipRepairRequestBill : FrmBase { }
+    public class Sb_EquipRepairRequestBillList : FrmBase { }
+    public class Sb_MouldRepairWorkBill : FrmBase { }
+    public class Sb_MouldRepairWorkBillList : FrmBase { }
+    public class Sc_AssemblyBill : FrmBase { }
+    public class Sc_AssemblyBillList : FrmBase { }
+    public class Sc_ICMOBill : FrmBase { }
+    public class Sc_ICMOBillList : FrmBase { }
+    public class Sc_ICMOBillList_K3 : FrmBase { }
+    public class Sc_ICMOBill_K3 : FrmBase { }
+    public class Sc_ICMOReportBill : FrmBase { }
+    public class Sc_ICMOReportBillList : FrmBase { }
+    public class Sc_MouldDesignPlanBill : FrmBase { }
+    public class Sc_MouldDesignPlanBillList : FrmBase { }
+    public class Sc_MouldDesignRequestBill : FrmBase { }
+    public class Sc_MouldDesignRequestBillList : FrmBase { }
+    public class Sc_MouldEntrustOutPlanBill : FrmBase { }
+    public class Sc_MouldEntrustOutPlanBillList : FrmBase { }
+    public class Sc_MouldPlanBill : FrmBase { }
+    public class Sc_MouldPlanBillList : FrmBase { }
+    public class Sc_MouldProdBackBill : FrmBase { }
+    public class Sc_MouldProdBackBillList : FrmBase { }
+    public class Sc_MouldProdInBill : FrmBase { }
+    public class Sc_MouldProdInBillList : FrmBase { }
+    public class Sc_MouldProdOutBill : FrmBase { }
+    public class Sc_MouldProdOutBillList : FrmBase { }
+    public class Sc_PPBomList_K3 : FrmBase { }
+    public class Sc_PPBom_K3 : FrmBase { }
+    public class Sc_PackUnionBill : FrmBase { }
+    public class Sc_PackUnionBillList : FrmBase { }
+    public class Sc_ProcProdMoveBill : FrmBase { }
+    public class Sc_ProcProdMoveBillList : FrmBase { }
+    public class Sc_ProcProgressReport : FrmBase { }
+    public class Sc_ProcessBackPlan : FrmBase { }
+    public class Sc_ProcessBackPlanList : FrmBase { }
+    public class Sc_ProcessMoveBill : FrmBase { }
+    public class Sc_ProcessMoveBillList : FrmBase { }
+    public class Sc_ProcessPlan : FrmBase { }
+    public class Sc_ProcessPlanChange : FrmBase { }
+    public class Sc_ProcessPlanChangeList : FrmBase { }
+    public class Sc_ProcessPlanChangeSec : FrmBase { }
+    public class Sc_ProcessPlanList : FrmBase { }
+    public class Sc_ProcessReport : FrmBase { }
+    public class Sc_ProcessReportList : FrmBase { }
+    public class Sc_ProcessSendWork : FrmBase { }
+    public class Sc_ProcessSendWorkList : FrmBase { }
+    public class Sc_RepairICMOBillList_K3 : FrmBase { }
+    public class Sc_RepairICMOBill_K3 : FrmBase { }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using SQLHelper;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NETERP.Tests
+{
+    /// <summary>
+    /// The tests' own database, neterp_test, loaded from db/NETERP.sql by tests/run.sh.
+    /// </summary>
+    static class TestDb
+    {
+        public const string ConnectionString = "Host=127.0.0.1;Port=5432;Database=neterp_test;Username=neterp;Password=neterp";
+        public const string Unreachable = "Host=127.0.0.1;Port=1;Database=neterp_test;Username=neterp;Password=neterp;Timeout=3";
+
+        public static void Use()
+        {
+            SqlHelper.ConnectionString = ConnectionString;
+            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_SystemLog");
+        }
+
+        public static DataTable Log()
+        {
+            return SqlHelper.ExecuteDataTable("SELECT UserName, IPAddress, LogTime, GnSy, LogType FROM Xt_SystemLog ORDER BY LogID");
+        }
+
+        /// <summary>Runs open, closes the first modal form it shows from a timer, and returns that form.</summary>
+        public static Form CloseModal(Action open)
+        {
+            Form seen = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal) { seen = f; timer.Stop(); f.Close(); return; }
+                }
+            };
+            timer.Start();
+            open();
+            timer.Stop();
+            return seen;
+        }
+    }
+}
