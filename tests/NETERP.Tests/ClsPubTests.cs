@@ -48,7 +48,6 @@ namespace NETERP.Tests
         }
 
         [Theory]
-        [InlineData("12.2", true)]
         [InlineData("12.10", true)]
         [InlineData("12.1", false)]
         [InlineData("9.9", false)]

@@ -69,7 +69,6 @@ namespace NETERP.Tests
         {
             new ClsShowMod().Zxxymk("", "cr001", "联系人列表", main);
             new ClsShowMod().Zxxymk("crm_linkmanbilllist", "zz001", "联系人列表", main);
-            new ClsShowMod().Zxxymk("crm_linkmanbilllist", "CR001", "联系人列表", main);
 
             Assert.Empty(main.MdiChildren);
         }

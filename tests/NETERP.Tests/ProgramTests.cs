@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using SQLHelper;
+using Xunit;
+
+namespace NETERP.Tests
+{
+    public class ProgramTests : IDisposable
+    {
+        private readonly string folder = AppDomain.CurrentDomain.BaseDirectory;
+        private readonly string updaterLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HX_Update.log");
+        private readonly string cwd = Environment.CurrentDirectory;
+
+        public ProgramTests()
+        {
+            TestDb.Use();
+            File.Delete(updaterLog);
+            Environment.CurrentDirectory = folder;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = cwd;
+            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_Version WHERE VersionNum <> '12.1'");
+        }
+
+        /// <summary>
+        /// Runs Program.Main, closing the first dialog that it shows. Program ends with
+        /// Application.Exit, which ends the message loops of its own thread, so it runs on a thread
+        /// of its own and the other tests' dialogs still open.
+        /// </summary>
+        private static Form RunProgram()
+        {
+            Form dialog = null;
+            Thread start = new Thread(() => dialog = TestDb.CloseModal(() => typeof(FrmLogin).Assembly.EntryPoint.Invoke(null, null)));
+            start.Start();
+            start.Join();
+            return dialog;
+        }
+
+        [Fact]
+        public void NewerVersionShowsMessageStartsUpdaterAndEnds()
+        {
+            SqlHelper.ExecuteNonQuery("INSERT INTO Xt_Version (VersionNum) VALUES ('12.2')");
+
+            Form message = RunProgram();
+
+            Assert.NotNull(message);
+            Assert.IsNotType<FrmLogin>(message);
+            for (int i = 0; i < 100 && !File.Exists(updaterLog); i++) Thread.Sleep(100);
+            Assert.Contains(folder.TrimEnd('/'), File.ReadAllText(updaterLog));
+        }
+
+        [Fact]
+        public void SameVersionOpensLoginAndClosingItEnds()
+        {
+            Assert.IsType<FrmLogin>(RunProgram());
+            Assert.False(File.Exists(updaterLog));
+        }
+    }
+}
