@@ -28,15 +28,16 @@ namespace NETERP
             foreach (DataRow row in dt.Rows)
             {
                 string gnbm = row["gnbm"].ToString().Trim();
+                string module = gnbm.Substring(0, 2);
                 ToolStripMenuItem item = new ToolStripMenuItem(row["gnmc"].ToString()) { Name = gnbm, Tag = row };
                 if (gnbm.Length == 2)
                 {
                     MainMenuStrip.Items.Add(item);
                 }
-                else if (MainMenuStrip.Items.ContainsKey(gnbm.Substring(0, 2)))
+                else if (MainMenuStrip.Items.ContainsKey(module))
                 {
                     item.Click += MenuItem_Click;
-                    ((ToolStripMenuItem)MainMenuStrip.Items[gnbm.Substring(0, 2)]).DropDownItems.Add(item);
+                    ((ToolStripMenuItem)MainMenuStrip.Items[module]).DropDownItems.Add(item);
                 }
             }
             base.OnLoad(e);

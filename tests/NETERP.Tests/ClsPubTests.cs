@@ -8,18 +8,12 @@ using Xunit;
 
 namespace NETERP.Tests
 {
-    public class ClsPubTests : IDisposable
+    public class ClsPubTests
     {
         public ClsPubTests()
         {
             TestDb.Use();
             ClsPub.VersionNum = "12.1";
-        }
-
-        public void Dispose()
-        {
-            SqlHelper.ConnectionString = TestDb.ConnectionString;
-            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_Version; INSERT INTO Xt_Version (VersionNum) VALUES ('12.1')");
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Pub_Class;
+using SQLHelper;
 using Xunit;
 
 namespace NETERP.Tests
@@ -76,7 +77,7 @@ namespace NETERP.Tests
         [Fact]
         public void FailedLogOpensNothing()
         {
-            SQLHelper.SqlHelper.ConnectionString = TestDb.Unreachable;
+            SqlHelper.ConnectionString = TestDb.Unreachable;
 
             Form message = TestDb.CloseModal(() => new ClsShowMod().Zxxymk("crm_linkmanbilllist", "cr001", "联系人列表", main));
 

@@ -23,7 +23,6 @@ namespace NETERP.Tests
         public void Dispose()
         {
             Environment.CurrentDirectory = cwd;
-            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_Version WHERE VersionNum <> '12.1'");
         }
 
         /// <summary>

@@ -16,10 +16,11 @@ namespace NETERP.Tests
         public const string ConnectionString = "Host=127.0.0.1;Port=5432;Database=neterp_test;Username=neterp;Password=neterp";
         public const string Unreachable = "Host=127.0.0.1;Port=1;Database=neterp_test;Username=neterp;Password=neterp;Timeout=3";
 
+        /// <summary>Points SqlHelper at neterp_test, with an empty log and version 12.1 recorded.</summary>
         public static void Use()
         {
             SqlHelper.ConnectionString = ConnectionString;
-            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_SystemLog");
+            SqlHelper.ExecuteNonQuery("DELETE FROM Xt_SystemLog; DELETE FROM Xt_Version; INSERT INTO Xt_Version (VersionNum) VALUES ('12.1')");
         }
 
         public static DataTable Log()
