@@ -27,8 +27,9 @@ namespace NETERP.Tests
 
         /// <summary>
         /// Runs Program.Main, closing the first dialog that it shows. Program ends with
-        /// Application.Exit, which ends the message loops of its own thread, so it runs on a thread
-        /// of its own and the other tests' dialogs still open.
+        /// Application.Exit, so it runs on a thread of its own. Under Mono, Application.Exit posts its
+        /// quit message to the thread that first started Windows Forms, which may be this one: it is
+        /// drained here, so that the next dialog of the other tests still opens.
         /// </summary>
         private static Form RunProgram()
         {
@@ -36,6 +37,7 @@ namespace NETERP.Tests
             Thread start = new Thread(() => dialog = TestDb.CloseModal(() => typeof(FrmLogin).Assembly.EntryPoint.Invoke(null, null)));
             start.Start();
             start.Join();
+            Application.DoEvents();
             return dialog;
         }
 
