@@ -15,8 +15,8 @@ namespace NETERP
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            ClsPub.AppPath = System.Environment.CurrentDirectory;
-            ClsPub.AppPath = System.Environment.CurrentDirectory;
+            ClsPub.AppPath = AppDomain.CurrentDomain.BaseDirectory;
+            ClsPub.AppPath = AppDomain.CurrentDomain.BaseDirectory;
             ClsPub.SetIPAddress();
             ClsPub.SetIPAddress();
             ClsPub.VersionNum = "12.1";
@@ -28,8 +28,7 @@ namespace NETERP
                 {
                     MessageBox.Show("发现最新版本,需要更新！");
                     string strEx;
-                    // The updater is expected beside the program in AppPath, which is the current
-                    // directory, not necessarily the executable's folder.
+                    // The updater is expected beside the program in AppPath, the executable's folder.
                     strEx = ClsPub.AppPath + "\\HX_Update.exe";
                     System.Diagnostics.Process.Start(strEx);
                     Application.Exit();

@@ -1,7 +1,7 @@
 // Stand-in for HX_Update.exe, the maker's separate updater, which is not rebuilt here.
 // NETERP's Program starts it from AppPath when the database records a newer version. This
-// stand-in updates nothing: it only reports that it was started (the folder and the time) on its
-// console and into HX_Update.log in that folder (AppPath, where NETERP looks for it), then exits.
+// stand-in updates nothing: it only reports that it was started (the current folder and the time)
+// on its console and into HX_Update.log in that folder, then exits.
 using System;
 using System.IO;
 
