@@ -76,6 +76,7 @@ namespace NETERP
                         // when it opens, and ShowDialog does not return until the form closes, so
                         // assigning them after this line would have no effect.
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_repairicmobilllist_k3":
@@ -93,6 +94,7 @@ namespace NETERP
                         ((WorkM.Sc_ICMOBill_K3)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_ICMOBill_K3)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_icmobilllist_k3":
@@ -107,6 +109,7 @@ namespace NETERP
                         ((WorkM.Sc_PPBom_K3)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_PPBom_K3)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_ppbomlist_k3":
@@ -123,6 +126,7 @@ namespace NETERP
                         ((WorkM.Sc_ICMOBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_ICMOBill)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_icmobilllist":
@@ -137,6 +141,7 @@ namespace NETERP
                         ((WorkM.Sc_ICMOReportBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_ICMOReportBill)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_icmoreportbilllist":
@@ -151,6 +156,7 @@ namespace NETERP
                     case "sc_mouldprodoutbill":
                         oForm = new WorkM.Sc_MouldProdOutBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldprodoutbilllist":
@@ -162,6 +168,7 @@ namespace NETERP
                     case "sc_mouldprodbackbill":
                         oForm = new WorkM.Sc_MouldProdBackBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldprodbackbilllist":
@@ -172,6 +179,7 @@ namespace NETERP
                     case "sc_mouldprodinbill":
                         oForm = new WorkM.Sc_MouldProdInBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldprodinbilllist":
@@ -183,6 +191,7 @@ namespace NETERP
                     case "sc_mouldentrustoutplanbill":
                         oForm = new WorkM.Sc_MouldEntrustOutPlanBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldentrustoutplanbilllist":
@@ -193,6 +202,7 @@ namespace NETERP
                     case "sc_mouldplanbill":
                         oForm = new WorkM.Sc_MouldPlanBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldplanbilllist":
@@ -204,6 +214,7 @@ namespace NETERP
                     case "sc_moulddesignplanbill":
                         oForm = new WorkM.Sc_MouldDesignPlanBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_moulddesignplanbilllist":
@@ -214,6 +225,7 @@ namespace NETERP
                     case "sc_moulddesignrequestbill":
                         oForm = new WorkM.Sc_MouldDesignRequestBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_moulddesignrequestbilllist":
@@ -228,6 +240,7 @@ namespace NETERP
                         // through this production menu.
                         oForm = new WarM.Sc_MouldCostMoneyBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldcostmoneybilllist":
@@ -239,6 +252,7 @@ namespace NETERP
                     case "sc_mouldreportbill":
                         oForm = new PayM.Sc_MouldReportBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldreportbilllist":
@@ -250,6 +264,7 @@ namespace NETERP
                     case "sc_mouldentrustoutbill":
                         oForm = new PayM.Sc_MouldEntrustOutBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_mouldentrustoutbilllist":
@@ -261,6 +276,7 @@ namespace NETERP
                     case "sb_mouldrepairworkbill":
                         oForm = new WorkM.Sb_MouldRepairWorkBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sb_mouldrepairworkbilllist":
@@ -279,6 +295,7 @@ namespace NETERP
                     case "sc_processplanchangesec":
                         oForm = new WorkM.Sc_ProcessPlanChangeSec();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
                     //工艺路线单
                     case "sc_processplan":
@@ -286,6 +303,7 @@ namespace NETERP
                         ((WorkM.Sc_ProcessPlan)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_ProcessPlan)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_processplanlist":
@@ -301,6 +319,7 @@ namespace NETERP
                         ((WorkM.Sc_ProcessReport)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         ((WorkM.Sc_ProcessReport)oForm).ModCaption = gnmc;
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_processreportlist":
@@ -321,6 +340,7 @@ namespace NETERP
                         oForm = new WorkM.Sc_AssemblyBill();
                         ((WorkM.Sc_AssemblyBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     //委外工艺路线
@@ -328,6 +348,7 @@ namespace NETERP
                         oForm = new WorkM.Sc_ProcessBackPlan();
                         ((WorkM.Sc_ProcessBackPlan)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sc_processbackplanlist":
@@ -437,6 +458,7 @@ namespace NETERP
                         // This is modal with no BillStatus set, so the form opens in its own
                         // default mode.
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sb_equiprepairworkbilllist":
@@ -448,6 +470,7 @@ namespace NETERP
                     case "sb_equiprepairrequestbill":
                         oForm = new WorkM.Sb_EquipRepairRequestBill();
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "sb_equiprepairrequestbilllist":
@@ -497,6 +520,7 @@ namespace NETERP
                         oForm = new AccRecM.YS_ReceiveBill();
                         ((AccRecM.YS_ReceiveBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "ys_receivebilllist":
@@ -510,6 +534,7 @@ namespace NETERP
                         oForm = new AccRecM.YS_ReceiveBeforeBill();
                         ((AccRecM.YS_ReceiveBeforeBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "ys_receivebeforebilllist":
@@ -521,6 +546,7 @@ namespace NETERP
                         oForm = new AccRecM.YS_ReceiveBackBill();
                         ((AccRecM.YS_ReceiveBackBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "ys_receivebackbilllist":
@@ -532,6 +558,7 @@ namespace NETERP
                         oForm = new AccRecM.YS_ReceiveOtherBill();
                         ((AccRecM.YS_ReceiveOtherBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "ys_receiveotherbilllist":
@@ -543,6 +570,7 @@ namespace NETERP
                         oForm = new AccRecM.YS_ReceiveShouldBill();
                         ((AccRecM.YS_ReceiveShouldBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "ys_receiveshouldbilllist":
@@ -597,6 +625,7 @@ namespace NETERP
                         oForm = new AccPayM.YF_PayMentOtherBill();
                         ((AccPayM.YF_PayMentOtherBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "yf_paymentotherbilllist":
@@ -609,6 +638,7 @@ namespace NETERP
                         oForm = new AccPayM.YF_PayMentShouldBill();
                         ((AccPayM.YF_PayMentShouldBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "yf_paymentshouldbilllist":
@@ -622,6 +652,7 @@ namespace NETERP
                         oForm = new AccPayM.YF_PayMentBill();
                         ((AccPayM.YF_PayMentBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "yf_paymentbilllist":
@@ -634,6 +665,7 @@ namespace NETERP
                         oForm = new AccPayM.YF_PayMentBeforeBill();
                         ((AccPayM.YF_PayMentBeforeBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "yf_paymentbeforebilllist":
@@ -646,6 +678,7 @@ namespace NETERP
                         oForm = new AccPayM.YF_PayMentBackBill();
                         ((AccPayM.YF_PayMentBackBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "yf_paymentbackbilllist":
@@ -724,6 +757,7 @@ namespace NETERP
                         oForm = new CostM.CB_ItemMoneyBill();
                         ((CostM.CB_ItemMoneyBill)oForm).BillStatus = ClsPub.Enum_BillStatus.Add_ShowCalendar;  //增加_显示日历
                         oForm.ShowDialog();
+                        oForm.Dispose();
                         break;
 
                     case "cb_bomcost":

@@ -55,6 +55,7 @@ namespace NETERP
                             // ShowDialog blocks this method until the user closes the document, so
                             // the next menu choice is handled only after that.
                             oMoveStockBill.ShowDialog();
+                            oMoveStockBill.Dispose();
                             break;
                         }
                     case "kf_movestockbilllist_k3":
@@ -69,6 +70,7 @@ namespace NETERP
                             F.Kf_ProductInBill_K3 oProductInBill = new F.Kf_ProductInBill_K3();
                             oProductInBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oProductInBill.ShowDialog();
+                            oProductInBill.Dispose();
                             break;
                         }
                     case "kf_productinbilllist_k3":
@@ -84,6 +86,7 @@ namespace NETERP
                             // No BillStatus is set here, unlike the _K3 document cases above, so
                             // this form opens in its own default state.
                             oOtherOutBill.ShowDialog();
+                            oOtherOutBill.Dispose();
                             break;
                         }
                     case "kf_otheroutbilllist_k3":
@@ -97,6 +100,7 @@ namespace NETERP
                         {
                             F.Kf_OtherInBill_K3 oOtherInBill = new F.Kf_OtherInBill_K3();
                             oOtherInBill.ShowDialog();
+                            oOtherInBill.Dispose();
                             break;
                         }
                     case "kf_otherinbilllist_k3":
@@ -111,6 +115,7 @@ namespace NETERP
                             F.Kf_MateOutBill_K3 oMateOutbill = new F.Kf_MateOutBill_K3();
                             oMateOutbill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oMateOutbill.ShowDialog();
+                            oMateOutbill.Dispose();
                             break;
                         }
                     case "kf_mateoutbilllist_k3":
@@ -125,6 +130,7 @@ namespace NETERP
                             F.Kf_SellOutBill_K3 oSellOutBill = new F.Kf_SellOutBill_K3();
                             oSellOutBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oSellOutBill.ShowDialog();
+                            oSellOutBill.Dispose();
                             break;
                         }
                     case "kf_selloutbilllist_k3":
@@ -139,6 +145,7 @@ namespace NETERP
                             F.Kf_POStockInBill_K3 oPOStockInBill = new F.Kf_POStockInBill_K3();
                             oPOStockInBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oPOStockInBill.ShowDialog();
+                            oPOStockInBill.Dispose();
                             break;
                         }
                     case "sc_assemblybilllist":
@@ -153,6 +160,7 @@ namespace NETERP
                             WorkM.Sc_AssemblyBill oAssemblyBill = new WorkM.Sc_AssemblyBill();
                             oAssemblyBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oAssemblyBill.ShowDialog();
+                            oAssemblyBill.Dispose();
                             break;
                         }
                     case "kf_postockinbilllist_k3":
@@ -170,6 +178,7 @@ namespace NETERP
                             // MdiParent. It therefore does not open inside the main window the way
                             // other list screens do.
                             oRunBillList.ShowDialog();							    
+                            oRunBillList.Dispose();
                             break;
                         }
                     case "k3_poinstocklist":
@@ -179,6 +188,7 @@ namespace NETERP
                             // it is closed.
                             oRunBillList.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oRunBillList.ShowDialog();							    
+                            oRunBillList.Dispose();
                             break;
                         }
                     case "gy_barcodebilllist":
@@ -192,6 +202,7 @@ namespace NETERP
 					{						
 						F.Kf_InceptEntInBill oRunBillList=new F.Kf_InceptEntInBill();							    
 						oRunBillList.ShowDialog();			
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_inceptentoutbilllist":
@@ -212,6 +223,7 @@ namespace NETERP
 					{						
 						F.Kf_InceptEntOutBill oRunBillList=new F.Kf_InceptEntOutBill();							    
 						oRunBillList.ShowDialog();			
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustinbilllist":
@@ -225,6 +237,7 @@ namespace NETERP
 					{							
 						F.Kf_EntrustInBill oRunBillList=new F.Kf_EntrustInBill();							    
 						oRunBillList.ShowDialog();			
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustoutbilllist":
@@ -238,6 +251,7 @@ namespace NETERP
 					{						
 						F.Kf_EntrustOutBill oRunBillList=new F.Kf_EntrustOutBill();							    
 						oRunBillList.ShowDialog();			
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_selloutbilllist":
@@ -251,6 +265,7 @@ namespace NETERP
 					{						
 						F.Kf_SellOutBill oRunBillList=new F.Kf_SellOutBill();							    
 						oRunBillList.ShowDialog();				
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_mateoutbilllist":
@@ -264,6 +279,7 @@ namespace NETERP
 					{							
 						F.Kf_MateOutBill oRunBillList=new F.Kf_MateOutBill();							    
 						oRunBillList.ShowDialog();		
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_productinbilllist":
@@ -277,6 +293,7 @@ namespace NETERP
 					{		
 						F.Kf_ProductInBill oRunBillList=new F.Kf_ProductInBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_postockinbilllist":
@@ -290,6 +307,7 @@ namespace NETERP
 					{		
 						F.Kf_POStockInBill oRunBillList=new F.Kf_POStockInBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_otherinbilllist":
@@ -303,6 +321,7 @@ namespace NETERP
 					{		
 						F.Kf_OtherInBill oRunBillList=new F.Kf_OtherInBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_otheroutbilllist":
@@ -316,6 +335,7 @@ namespace NETERP
 					{		
 						F.Kf_OtherOutBill oRunBillList=new F.Kf_OtherOutBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_movestockbilllist":
@@ -329,6 +349,7 @@ namespace NETERP
 					{							
 						F.Kf_MoveStockBill oRunBillList=new F.Kf_MoveStockBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_checkstockbilllist":
@@ -342,6 +363,7 @@ namespace NETERP
 					{		
 						F.Kf_CheckStockBill oRunBillList=new F.Kf_CheckStockBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustcheckstockbilllist":
@@ -355,6 +377,7 @@ namespace NETERP
 					{
 						F.Kf_EntrustCheckStockBill oRunBillList=new F.Kf_EntrustCheckStockBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_mateoutrequestbilllist":
@@ -368,6 +391,7 @@ namespace NETERP
 					{
 						F.Kf_MateOutRequestBill oRunBillList=new F.Kf_MateOutRequestBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_icinventorylist":
@@ -476,6 +500,7 @@ namespace NETERP
 						// No BillStatus is set for purchasing documents, so each form decides its
 						// own starting state.
 						OCgContractBill.ShowDialog();
+						OCgContractBill.Dispose();
 						break;
 					}
 					case "cg_porequestpricebilllist":
@@ -489,6 +514,7 @@ namespace NETERP
 					{		
 						ProM.Cg_PORequestPriceBill OCgPORequestPriceBill = new ProM.Cg_PORequestPriceBill();							    
 						OCgPORequestPriceBill.ShowDialog();	
+						OCgPORequestPriceBill.Dispose();
 						break;
 					}
 					// These keys repeat warehouse keys and open the same forms, so the purchasing
@@ -504,6 +530,7 @@ namespace NETERP
 					{		
 						F.Kf_POStockInBill oRunBillList=new F.Kf_POStockInBill();							    
 						oRunBillList.ShowDialog();	
+						oRunBillList.Dispose();
 						break;
 					}
 					case "cg_poorderbilllist":
@@ -517,6 +544,7 @@ namespace NETERP
 					{
 						ProM.Cg_POOrderBill OPOOrderBill = new ProM.Cg_POOrderBill();							    
 						OPOOrderBill.ShowDialog();
+						OPOOrderBill.Dispose();
 						break;
 					}
 					case "cg_poinstockbilllist":
@@ -530,6 +558,7 @@ namespace NETERP
 					{		
 						ProM.Cg_POInStockBill OPOInStockBill = new ProM.Cg_POInStockBill();							    
 						OPOInStockBill.ShowDialog();	
+						OPOInStockBill.Dispose();
 						break;
 					}
 					case "cg_poinstockbackbilllist":
@@ -543,6 +572,7 @@ namespace NETERP
 					{		
 						ProM.Cg_POInStockBackBill OPOInStockBackBill = new ProM.Cg_POInStockBackBill();							    
 						OPOInStockBackBill.ShowDialog();	
+						OPOInStockBackBill.Dispose();
 						break;
 					}
 					case "cg_porequestbilllist":
@@ -556,6 +586,7 @@ namespace NETERP
 					{		
 						ProM.Cg_PORequestBill oRequestBill = new ProM.Cg_PORequestBill();							    
 						oRequestBill.ShowDialog();	
+						oRequestBill.Dispose();
 						break;
 					}
 					case "cg_invoicebilllist":
@@ -570,8 +601,7 @@ namespace NETERP
 						ProM.Cg_InvoiceBill oInvoiceBill = new ProM.Cg_InvoiceBill();
 						oInvoiceBill.ShowDialog();
 						// A form shown with ShowDialog is not disposed when it closes, so it is
-						// released explicitly here once the dialog returns. The other dialog cases
-						// leave that to garbage collection.
+						// released explicitly here once the dialog returns, as in the other dialog cases.
 						oInvoiceBill.Dispose();
 						break;
 					}
@@ -586,6 +616,7 @@ namespace NETERP
 					{		
 						ProM.Cg_InvoiceSpecBill oInvoiceSpecBill = new ProM.Cg_InvoiceSpecBill();							    
 						oInvoiceSpecBill.ShowDialog();	
+						oInvoiceSpecBill.Dispose();
 						break;
 					}
 					case "cg_cgdetailreport":
@@ -651,6 +682,7 @@ namespace NETERP
                         // every other case ignores it.
                         oSellPlanExecuteBill.ModCaption = gnmc;
 						oSellPlanExecuteBill.ShowDialog();	
+						oSellPlanExecuteBill.Dispose();
 						break;
 					}
 					case "xs_sellplanexecutebilllist":
@@ -673,6 +705,7 @@ namespace NETERP
 						SelM.Xs_SeOrderBill_K3 oSeOrderBill = new SelM.Xs_SeOrderBill_K3();							    
 						oSeOrderBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oSeOrderBill.ShowDialog();	
+						oSeOrderBill.Dispose();
 						break;
 					}
 					// This key also appears in the warehouse method, but there the document form
@@ -691,6 +724,7 @@ namespace NETERP
 						// document to open as a new entry.
 						oRunBillList.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oRunBillList.ShowDialog();				
+						oRunBillList.Dispose();
 						break;
 					}
 					case "xs_sellplanbilllist":
@@ -705,6 +739,7 @@ namespace NETERP
 						SelM.Xs_SellPlanBill oSellPlanBill = new SelM.Xs_SellPlanBill();							    
 						oSellPlanBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oSellPlanBill.ShowDialog();	
+						oSellPlanBill.Dispose();
 						break;
 					}
 					case "xs_contractbilllist":
@@ -719,6 +754,7 @@ namespace NETERP
 						SelM.Xs_ContractBill oContractBill = new SelM.Xs_ContractBill();
 						oContractBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oContractBill.ShowDialog();	
+						oContractBill.Dispose();
 						break;
 					}
 					case "xs_seorderbilllist":
@@ -733,6 +769,7 @@ namespace NETERP
 						SelM.Xs_SeOrderBill oSeOrderBill = new SelM.Xs_SeOrderBill();							    
 						oSeOrderBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oSeOrderBill.ShowDialog();	
+						oSeOrderBill.Dispose();
 						break;
 					}
 					case "xs_seoutstockbilllist":
@@ -747,6 +784,7 @@ namespace NETERP
 						SelM.Xs_SeOutStockBill oSeOutStockBill=new SelM.Xs_SeOutStockBill();	
 						oSeOutStockBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;						    
 						oSeOutStockBill.ShowDialog();	
+						oSeOutStockBill.Dispose();
 						break;
 					}
 					case "xs_seoutstockbackbilllist":
@@ -762,6 +800,7 @@ namespace NETERP
 						// No BillStatus is set for this return document, unlike the other sales
 						// documents, so it opens in the form's default state.
 						oSeOutStockBackBill.ShowDialog();	
+						oSeOutStockBackBill.Dispose();
 						break;
 					}
 					case "xs_invoicebilllist":
@@ -776,6 +815,7 @@ namespace NETERP
 						SelM.Xs_InvoiceBill oInvoiceBill = new SelM.Xs_InvoiceBill();
 						oInvoiceBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
 						oInvoiceBill.ShowDialog();	
+						oInvoiceBill.Dispose();
 						break;
 					}
 					case "xs_invoicespecbilllist":
@@ -790,6 +830,7 @@ namespace NETERP
 						SelM.Xs_InvoiceSpecBill oInvoiceSpecBill = new SelM.Xs_InvoiceSpecBill();	
 						oInvoiceSpecBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;						    
 						oInvoiceSpecBill.ShowDialog();	
+						oInvoiceSpecBill.Dispose();
 						break;
 					}
 					case "a3_seorderbilllist":

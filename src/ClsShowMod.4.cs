@@ -49,6 +49,7 @@ namespace NETERP
                             // mode.
                             oHR_EmpChangeBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oHR_EmpChangeBill.ShowDialog();
+                            oHR_EmpChangeBill.Dispose();
                             break;
                         #endregion
                     }
@@ -102,6 +103,7 @@ namespace NETERP
                         case "crm_cusappealdisposebill":
                             CRM.Crm_CusAppealDisposeBill oCrm_CusAppealDisposeBill = new CRM.Crm_CusAppealDisposeBill();
                             oCrm_CusAppealDisposeBill.ShowDialog();
+                            oCrm_CusAppealDisposeBill.Dispose();
                             break;
                         #endregion
                         #region sec_productrepairbilllist 产品维修信息发布
@@ -113,6 +115,7 @@ namespace NETERP
                         case "sec_productrepairbill":
                             PayM.Sec_ProductRepairBill oSec_ProductRepairBill = new PayM.Sec_ProductRepairBill();
                             oSec_ProductRepairBill.ShowDialog();
+                            oSec_ProductRepairBill.Dispose();
                             break;
                         #endregion
                         #region crm_cusappealbilllist 客户诉求登记
@@ -126,6 +129,7 @@ namespace NETERP
                             // only read it while it loads.
                             oCrm_CusAppealBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oCrm_CusAppealBill.ShowDialog();
+                            oCrm_CusAppealBill.Dispose();
                             break;
                         // In this list the caption is set after MdiParent but before Show, so the
                         // form can read it while it loads.
@@ -142,6 +146,7 @@ namespace NETERP
                             oCrm_CusServiceBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oCrm_CusServiceBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oCrm_CusServiceBill.ShowDialog();
+                            oCrm_CusServiceBill.Dispose();
                             break;
                         case "crm_cusservicebilllist":
                             CRM.Crm_CusServiceBillList oCrm_CusServiceBillList = new CRM.Crm_CusServiceBillList();
@@ -156,6 +161,7 @@ namespace NETERP
                             oPro_DesignBlueRequestBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oPro_DesignBlueRequestBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oPro_DesignBlueRequestBill.ShowDialog();
+                            oPro_DesignBlueRequestBill.Dispose();
                             break;
                         case "pro_designbluerequestbilllist":
                             CRM.Pro_DesignBlueRequestBillList oPro_DesignBlueRequestBillList = new CRM.Pro_DesignBlueRequestBillList();
@@ -177,6 +183,7 @@ namespace NETERP
                             oPro_ProjectCheckBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oPro_ProjectCheckBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oPro_ProjectCheckBill.ShowDialog();
+                            oPro_ProjectCheckBill.Dispose();
                             break;
                         case "pro_projectcheckbilllist":
                             CRM.Pro_ProjectCheckBillList oPro_ProjectCheckBillList = new CRM.Pro_ProjectCheckBillList();
@@ -191,6 +198,7 @@ namespace NETERP
                             oPro_ProjectRequestBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oPro_ProjectRequestBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oPro_ProjectRequestBill.ShowDialog();
+                            oPro_ProjectRequestBill.Dispose();
                             break;
                         case "pro_projectrequestbilllist":
                             CRM.Pro_ProjectRequestBillList oPro_ProjectRequestBillList = new CRM.Pro_ProjectRequestBillList();
@@ -208,6 +216,7 @@ namespace NETERP
                         case "sec_servicebill":
                             CRM.Sec_ServiceBill oSec_ServiceBill = new CRM.Sec_ServiceBill();
                             oSec_ServiceBill.ShowDialog();
+                            oSec_ServiceBill.Dispose();
                             break;
                         #endregion
                         #region Sec_ServiceSendWorkList 服务派工单
@@ -219,6 +228,7 @@ namespace NETERP
                         case "sec_servicesendworkbill":
                             CRM.Sec_ServiceSendWorkBill oSec_ServiceSendWorkBill = new CRM.Sec_ServiceSendWorkBill();
                             oSec_ServiceSendWorkBill.ShowDialog();
+                            oSec_ServiceSendWorkBill.Dispose();
                             break;
                         #endregion
                         #region Sec_ServiceBal 服务结算
@@ -228,6 +238,7 @@ namespace NETERP
                             WarM.Sec_ServiceBalBill oSec_ServiceBalBill = new WarM.Sec_ServiceBalBill();
                             oSec_ServiceBalBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSec_ServiceBalBill.ShowDialog();
+                            oSec_ServiceBalBill.Dispose();
                             break;
                         case "sec_servicebalbilllist":
                             WarM.Sec_ServiceBalBillList oSec_ServiceBalBillList = new WarM.Sec_ServiceBalBillList();
@@ -240,6 +251,7 @@ namespace NETERP
                             WarM.Sec_ServiceBilling oSec_ServiceBilling = new WarM.Sec_ServiceBilling();
                             oSec_ServiceBilling.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSec_ServiceBilling.ShowDialog();
+                            oSec_ServiceBilling.Dispose();
                             break;
                         case "sec_servicebillinglist":
                             WarM.Sec_ServiceBillingList oSec_ServiceBillingList = new WarM.Sec_ServiceBillingList();
@@ -282,6 +294,7 @@ namespace NETERP
                             // Here ModCaption is set on the add dialog but not on its list below.
                             oSc_ICMrpResultBill_K3.ModCaption = gnmc;
                             oSc_ICMrpResultBill_K3.ShowDialog();
+                            oSc_ICMrpResultBill_K3.Dispose();
                             break;
                         case "sc_icmrpresultbilllist_k3":
                             PlanM.Sc_ICMrpResultBillList_K3 oSc_ICMrpResultBillList_K3 = new PlanM.Sc_ICMrpResultBillList_K3();
@@ -295,6 +308,7 @@ namespace NETERP
                             oGy_ICBomBill_K3.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oGy_ICBomBill_K3.ModCaption = gnmc;
                             oGy_ICBomBill_K3.ShowDialog();
+                            oGy_ICBomBill_K3.Dispose();
                             break;
                         case "gy_icbombilllist_k3":
                             PlanM.Gy_ICBomBillList_K3 oGy_ICBomBillList_K3 = new PlanM.Gy_ICBomBillList_K3();
@@ -314,6 +328,7 @@ namespace NETERP
                             oSc_PPOrderBill_K3.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_PPOrderBill_K3.ModCaption = gnmc;
                             oSc_PPOrderBill_K3.ShowDialog();
+                            oSc_PPOrderBill_K3.Dispose();
                             break;
                         case "sc_pporderbilllist_k3":
                             PlanM.Sc_PPOrderBillList_K3 oSc_PPOrderBillList_K3 = new PlanM.Sc_PPOrderBillList_K3();
@@ -328,6 +343,7 @@ namespace NETERP
                             oGy_RoutingBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oGy_RoutingBill.ModCaption = gnmc;
                             oGy_RoutingBill.ShowDialog();
+                            oGy_RoutingBill.Dispose();
                             break;
                         case "gy_routingbilllist":
                             PlanM.Gy_RoutingBillList oGy_RoutingBillList = new PlanM.Gy_RoutingBillList();
@@ -342,6 +358,7 @@ namespace NETERP
                             oGy_ICBomBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oGy_ICBomBill.ModCaption = gnmc;
                             oGy_ICBomBill.ShowDialog();
+                            oGy_ICBomBill.Dispose();
                             break;
                         case "gy_icbombilllist":
                             PlanM.Gy_ICBomBillList oGy_ICBomBillList = new PlanM.Gy_ICBomBillList();
@@ -416,6 +433,7 @@ namespace NETERP
                         case "sc_processplanchange":
                             WorkM.Sc_ProcessPlanChange oSc_ProcessPlanChange = new WorkM.Sc_ProcessPlanChange();
                             oSc_ProcessPlanChange.ShowDialog();
+                            oSc_ProcessPlanChange.Dispose();
                             break;
                         #endregion
                         #region Kf_ProcInBill 车间入库
@@ -424,6 +442,7 @@ namespace NETERP
                             oKf_ProcInBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oKf_ProcInBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oKf_ProcInBill.ShowDialog();
+                            oKf_ProcInBill.Dispose();
                             break;
                         case "kf_procinbilllist":
                             WorkM.Kf_ProcInBillList oKf_ProcInBillList = new WorkM.Kf_ProcInBillList();
@@ -438,6 +457,7 @@ namespace NETERP
                             oKf_ProcOutBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oKf_ProcOutBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oKf_ProcOutBill.ShowDialog();
+                            oKf_ProcOutBill.Dispose();
                             break;
                         case "kf_procoutbilllist":
                             WorkM.Kf_ProcOutBillList oKf_ProcOutBillList = new WorkM.Kf_ProcOutBillList();
@@ -452,6 +472,7 @@ namespace NETERP
                             oSc_ProcProdMoveBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcProdMoveBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_ProcProdMoveBill.ShowDialog();
+                            oSc_ProcProdMoveBill.Dispose();
                             break;
                         case "sc_procprodmovebilllist":
                             WorkM.Sc_ProcProdMoveBillList oSc_ProcProdMoveBillList = new WorkM.Sc_ProcProdMoveBillList();
@@ -466,6 +487,7 @@ namespace NETERP
                             oSc_ProcessMoveBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcessMoveBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_ProcessMoveBill.ShowDialog();
+                            oSc_ProcessMoveBill.Dispose();
                             break;
                         case "sc_processmovebilllist":
                             WorkM.Sc_ProcessMoveBillList oSc_ProcessMoveBillList = new WorkM.Sc_ProcessMoveBillList();
@@ -480,6 +502,7 @@ namespace NETERP
                             oSc_ProcessSendWork.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcessSendWork.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_ProcessSendWork.ShowDialog();
+                            oSc_ProcessSendWork.Dispose();
                             break;
                         case "sc_processsendworklist":
                             WorkM.Sc_ProcessSendWorkList oSc_ProcessSendWorkList = new WorkM.Sc_ProcessSendWorkList();
@@ -494,6 +517,7 @@ namespace NETERP
                             oSc_ProcessPlan.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcessPlan.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_ProcessPlan.ShowDialog();
+                            oSc_ProcessPlan.Dispose();
                             break;
                         case "sc_processplanlist":
                             WorkM.Sc_ProcessPlanList oSc_ProcessPlanList = new WorkM.Sc_ProcessPlanList();
@@ -508,6 +532,7 @@ namespace NETERP
                             oSc_ProcessReport.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcessReport.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_ProcessReport.ShowDialog();
+                            oSc_ProcessReport.Dispose();
                             break;
                         case "sc_processreportlist":
                             WorkM.Sc_ProcessReportList oSc_ProcessReportList = new WorkM.Sc_ProcessReportList();
@@ -527,6 +552,7 @@ namespace NETERP
                             WorkM.Sc_AssemblyBill oSc_AssemblyBill = new WorkM.Sc_AssemblyBill();
                             oSc_AssemblyBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_AssemblyBill.ShowDialog();
+                            oSc_AssemblyBill.Dispose();
                             break;
                         #endregion
                         #region Sc_ProcessBackPlan 反工计划单
@@ -534,6 +560,7 @@ namespace NETERP
                             WorkM.Sc_ProcessBackPlan oSc_ProcessBackPlan = new WorkM.Sc_ProcessBackPlan();
                             oSc_ProcessBackPlan.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_ProcessBackPlan.ShowDialog();
+                            oSc_ProcessBackPlan.Dispose();
                             break;
                         case "sc_processbackplanlist":
                             WorkM.Sc_ProcessBackPlanList oSc_ProcessBackPlanList = new WorkM.Sc_ProcessBackPlanList();
@@ -549,6 +576,7 @@ namespace NETERP
                             oSc_PackDoubleBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_PackDoubleBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_PackDoubleBill.ShowDialog();
+                            oSc_PackDoubleBill.Dispose();
                             break;
                         case "sc_packdoublebilllist":
                             OAM.Sc_PackDoubleBillList oSc_PackDoubleBillList = new OAM.Sc_PackDoubleBillList();
@@ -563,6 +591,7 @@ namespace NETERP
                             oSc_PackSplitBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_PackSplitBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_PackSplitBill.ShowDialog();
+                            oSc_PackSplitBill.Dispose();
                             break;
                         case "sc_packsplitbilllist":
                             OAM.Sc_PackSplitBillList oSc_PackSplitBillList = new OAM.Sc_PackSplitBillList();
@@ -579,6 +608,7 @@ namespace NETERP
                             oSc_PackUnionBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oSc_PackUnionBill.ModCaption = gnmc;//提取功能模块名称，区分使用到相同的单据的不一样功能模块
                             oSc_PackUnionBill.ShowDialog();
+                            oSc_PackUnionBill.Dispose();
                             break;
                         case "sc_packunionbilllist":
                             WorkM.Sc_PackUnionBillList oSc_PackUnionBillList = new WorkM.Sc_PackUnionBillList();
@@ -656,6 +686,7 @@ namespace NETERP
                             oCrm_WorkMonthPlanBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oCrm_WorkMonthPlanBill.ModCaption = gnmc;
                             oCrm_WorkMonthPlanBill.ShowDialog();
+                            oCrm_WorkMonthPlanBill.Dispose();
                             break;
                         case "crm_workmonthplanbilllist":
                             WorkM.Crm_WorkMonthPlanBillList oCrm_WorkMonthPlanBillList = new WorkM.Crm_WorkMonthPlanBillList();
@@ -670,6 +701,7 @@ namespace NETERP
                             oCrm_WorkNoteBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oCrm_WorkNoteBill.ModCaption = gnmc;
                             oCrm_WorkNoteBill.ShowDialog();
+                            oCrm_WorkNoteBill.Dispose();
                             break;
                         case "crm_worknotebilllist":
                             CRM.Crm_WorkNoteBillList oCrm_WorkNoteBillList = new CRM.Crm_WorkNoteBillList();
@@ -684,6 +716,7 @@ namespace NETERP
                             oCrm_WorkPlanBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oCrm_WorkPlanBill.ModCaption = gnmc;
                             oCrm_WorkPlanBill.ShowDialog();
+                            oCrm_WorkPlanBill.Dispose();
                             break;
                         case "crm_workplanbilllist":
                             CRM.Crm_WorkPlanBillList oCrm_WorkPlanBillList = new CRM.Crm_WorkPlanBillList();
@@ -699,6 +732,7 @@ namespace NETERP
                             OAM.OA_WorkLinkBill oOA_WorkLinkBill = new OAM.OA_WorkLinkBill();
                             oOA_WorkLinkBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_WorkLinkBill.ShowDialog();
+                            oOA_WorkLinkBill.Dispose();
                             break;
                         case "oa_worklinkbilllist":
                             OAM.OA_WorkLinkBillList oOA_WorkLinkBillList = new OAM.OA_WorkLinkBillList();
@@ -711,6 +745,7 @@ namespace NETERP
                             OAM.OA_MeetNotifyBill oOA_MeetNotifyBill = new OAM.OA_MeetNotifyBill();
                             oOA_MeetNotifyBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_MeetNotifyBill.ShowDialog();
+                            oOA_MeetNotifyBill.Dispose();
                             break;
                         case "oa_meetnotifybilllist":
                             OAM.OA_MeetNotifyBillList oOA_MeetNotifyBillList = new OAM.OA_MeetNotifyBillList();
@@ -723,6 +758,7 @@ namespace NETERP
                             OAM.OA_InformBill oOA_InformBill = new OAM.OA_InformBill();
                             oOA_InformBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_InformBill.ShowDialog();
+                            oOA_InformBill.Dispose();
                             break;
                         case "oa_informbilllist":
                             OAM.OA_InformBillList oOA_InformBillList = new OAM.OA_InformBillList();
@@ -735,6 +771,7 @@ namespace NETERP
                             OAM.OA_Knowledge oOA_Knowledge = new OAM.OA_Knowledge();
                             oOA_Knowledge.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_Knowledge.ShowDialog();
+                            oOA_Knowledge.Dispose();
                             break;
                         case "oa_knowledgelist":
                             OAM.OA_KnowledgeList oOA_KnowledgeList = new OAM.OA_KnowledgeList();
@@ -749,6 +786,7 @@ namespace NETERP
                             OAM.OA_ComFileBill oOA_ComFileBill = new OAM.OA_ComFileBill();
                             oOA_ComFileBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_ComFileBill.ShowDialog();
+                            oOA_ComFileBill.Dispose();
                             break;
                         case "oa_comfilebilllist":
                             OAM.OA_ComFileBillList oOA_ComFileBillList = new OAM.OA_ComFileBillList();
@@ -761,6 +799,7 @@ namespace NETERP
                             OAM.OA_ErrMsgBackBill oOA_ErrMsgBackBill = new OAM.OA_ErrMsgBackBill();
                             oOA_ErrMsgBackBill.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_ErrMsgBackBill.ShowDialog();
+                            oOA_ErrMsgBackBill.Dispose();
                             break;
                         case "oa_errmsgbackbilllist":
                             OAM.OA_ErrMsgBackBillList oOA_ErrMsgBackBillList = new OAM.OA_ErrMsgBackBillList();
@@ -773,6 +812,7 @@ namespace NETERP
                             OAM.OA_ManagerEmail oOA_ManagerEmail = new OAM.OA_ManagerEmail();
                             oOA_ManagerEmail.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_ManagerEmail.ShowDialog();
+                            oOA_ManagerEmail.Dispose();
                             break;
                         case "oa_manageremaillist":
                             OAM.OA_ManagerEmailList oOA_ManagerEmailList = new OAM.OA_ManagerEmailList();
@@ -787,6 +827,7 @@ namespace NETERP
                             OAM.OA_New oOA_New = new OAM.OA_New();
                             oOA_New.BillStatus = ClsPub.Enum_BillStatus.ADD;
                             oOA_New.ShowDialog();
+                            oOA_New.Dispose();
                             break;
                         case "oa_newlist":
                             OAM.OA_NewList oOA_NewList = new OAM.OA_NewList();

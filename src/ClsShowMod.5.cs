@@ -33,9 +33,10 @@ namespace NETERP
                     case "pay_subsidychangebill" :  //员工薪资变更单
                         // Modal bills are shown without an owner or MdiParent, and ShowDialog
                         // returns only after the user closes the form; the result is ignored. The
-                        // form is not disposed here once it closes.
+                        // form is disposed here once it closes.
                         PayM.Pay_SubsidyChangeBill frmPay_SubsidyChangeBill = new PayM.Pay_SubsidyChangeBill();
                         frmPay_SubsidyChangeBill.ShowDialog();
+                        frmPay_SubsidyChangeBill.Dispose();
                         break;
                     case "pay_subsidychangebilllist":  //员工薪资变更单列表
 					    PayM.Pay_SubsidyChangeBillList frmPay_SubsidyChangeBillList=new PayM.Pay_SubsidyChangeBillList();
@@ -58,6 +59,7 @@ namespace NETERP
                     case "pay_dusubsidyitembill" :  //工资津贴明细（多）
                         PayM.Pay_DuSubsidyItemBill frmPay_DuSubsidyItemBill = new PayM.Pay_DuSubsidyItemBill();
                         frmPay_DuSubsidyItemBill.ShowDialog();
+                        frmPay_DuSubsidyItemBill.Dispose();
                         break;
                     case "pay_outapplybilllist" :  //职工离职申请单列表
 					    PayM.Pay_OutApplyBillList frmPay_OutApplyBillList=new PayM.Pay_OutApplyBillList();
@@ -67,6 +69,7 @@ namespace NETERP
                     case "pay_outapplybill" :  //职工离职申请单
                         PayM.Pay_OutApplyBill frmPay_OutApplyBill = new PayM.Pay_OutApplyBill();
                         frmPay_OutApplyBill.ShowDialog();
+                        frmPay_OutApplyBill.Dispose();
                         break;
                     case "pay_procpricerequestbilllist" :  //计件工价申请列表
 					    PayM.Pay_ProcPriceRequestBillList frmPay_ProcPriceRequestBillList=new PayM.Pay_ProcPriceRequestBillList();
@@ -76,6 +79,7 @@ namespace NETERP
                     case "pay_procpricerequestbill" :  //计件工价申请
                         PayM.Pay_ProcPriceRequestBill frmPay_ProcPriceRequestBill = new PayM.Pay_ProcPriceRequestBill();
                         frmPay_ProcPriceRequestBill.ShowDialog();
+                        frmPay_ProcPriceRequestBill.Dispose();
                         break;
                     case "pay_worktimesbilllist" :  //错误工时申请单列表
 					    PayM.Pay_WorkTimesBillList frmPay_WorkTimesBillList=new PayM.Pay_WorkTimesBillList();
@@ -85,6 +89,7 @@ namespace NETERP
                     case "pay_worktimesbill" :  //错误工时申请单
                         PayM.Pay_WorkTimesBill frmPay_WorkTimesBill = new PayM.Pay_WorkTimesBill();
                         frmPay_WorkTimesBill.ShowDialog();
+                        frmPay_WorkTimesBill.Dispose();
                         break;
                     case "pay_paymentbilllist" :  //员上日计件工价表_明细状态列表
 					    PayM.Pay_PayMentBillList frmPay_PayMentBillList=new PayM.Pay_PayMentBillList();
@@ -107,6 +112,7 @@ namespace NETERP
                     case "pay_groupbalbill" :  //按组员计件工资统计单
                         PayM.Pay_GroupBalBill frmPay_GroupBalBill = new PayM.Pay_GroupBalBill();
                         frmPay_GroupBalBill.ShowDialog();
+                        frmPay_GroupBalBill.Dispose();
                         break;
                     case "pay_errworktimesrequestbilllist" :  //计件工资异常查询列表
 					    PayM.Pay_ErrWorkTimesRequestBillList frmPay_ErrWorkTimesRequestBillList=new PayM.Pay_ErrWorkTimesRequestBillList();
@@ -116,6 +122,7 @@ namespace NETERP
                     case "pay_errworktimesrequestbill" :  //计件工资异常查询
                         PayM.Pay_ErrWorkTimesRequestBill frmPay_ErrWorkTimesRequestBill = new PayM.Pay_ErrWorkTimesRequestBill();
                         frmPay_ErrWorkTimesRequestBill.ShowDialog();
+                        frmPay_ErrWorkTimesRequestBill.Dispose();
                         break;
                     case "pay_getneedcheckerrworktimessendbilllist" :  //按人员取需要核实的错误工时通知单列表
 					    PayM.Pay_GetNeedCheckErrWorkTimesSendBillList frmPay_GetNeedCheckErrWorkTimesSendBillList=new PayM.Pay_GetNeedCheckErrWorkTimesSendBillList();
@@ -130,6 +137,7 @@ namespace NETERP
                     case "pay_errworktimessendbill" :  //错误工时通知单
                         PayM.Pay_ErrWorkTimesSendBill frmPay_ErrWorkTimesSendBill = new PayM.Pay_ErrWorkTimesSendBill();
                         frmPay_ErrWorkTimesSendBill.ShowDialog();
+                        frmPay_ErrWorkTimesSendBill.Dispose();
                         break;
                     case "pay_singlebalbilllist" :  //计件资统计单_按员列表
 					    PayM.Pay_SingleBalBillList frmPay_SingleBalBillList=new PayM.Pay_SingleBalBillList();
@@ -139,6 +147,7 @@ namespace NETERP
                     case "pay_singlebalbill" :  //计件资统计单_按员
                         PayM.Pay_SingleBalBill frmPay_SingleBalBill = new PayM.Pay_SingleBalBill();
                         frmPay_SingleBalBill.ShowDialog();
+                        frmPay_SingleBalBill.Dispose();
                         break;
                     case "pay_otherbalbilllist" :  //其它工资表领导签批列表
 					    PayM.Pay_OtherBalBillList frmPay_OtherBalBillList=new PayM.Pay_OtherBalBillList();
@@ -148,12 +157,14 @@ namespace NETERP
                     case "pay_otherbalbill" :  //其它工资表领导签批
                         PayM.Pay_OtherBalBill frmPay_OtherBalBill = new PayM.Pay_OtherBalBill();
                         frmPay_OtherBalBill.ShowDialog();
+                        frmPay_OtherBalBill.Dispose();
                         break;
                     // The bill and its list are ordered bill-first here, unlike the other pairs;
                     // order has no effect because each key matches exactly one case.
                     case "pay_overapplybill" :  //自动加班请求单
                         PayM.Pay_OverApplyBill frmPay_OverApplyBill = new PayM.Pay_OverApplyBill();
                         frmPay_OverApplyBill.ShowDialog();
+                        frmPay_OverApplyBill.Dispose();
                         break;
                     case "pay_overapplybilllist" :  //主管自定义加班清单列表
 					    PayM.Pay_OverApplyBillList frmPay_OverApplyBillList=new PayM.Pay_OverApplyBillList();
@@ -172,6 +183,7 @@ namespace NETERP
                         // state their constructors set.
                         frmHR_EmpChangeBill.BillStatus = ClsPub.Enum_BillStatus.BillAdd;
                         frmHR_EmpChangeBill.ShowDialog();
+                        frmHR_EmpChangeBill.Dispose();
                         break;
                     // The period setup form lives in BaseSet, not PayM, but opens as an MDI child
                     // like the lists.

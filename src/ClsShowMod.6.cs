@@ -437,6 +437,7 @@ namespace NETERP
                         // blocks until the user closes the dialog, and no owner is passed, so
                         // oMain is not used for this key.
                         oRoutingBillL.ShowDialog(); 
+                        oRoutingBillL.Dispose();
                         break;
 
                     // The user relation screens come in pairs. The "...list" key opens an MDI
@@ -452,6 +453,7 @@ namespace NETERP
                     case "xt_userrelationsupplier":
                         BaseSet.Xt_UserRelationSupplier oUserRelationSupplier = new BaseSet.Xt_UserRelationSupplier();
                         oUserRelationSupplier.ShowDialog();
+                        oUserRelationSupplier.Dispose();
                         break;
 
                     case "gy_cusfrom":
@@ -529,6 +531,7 @@ namespace NETERP
                     case "gy_usermaterrelation":
                         BaseSet.Gy_UserMaterRelation oUserMaterRelation = new BaseSet.Gy_UserMaterRelation();
                         oUserMaterRelation.ShowDialog();
+                        oUserMaterRelation.Dispose();
                         break;
 
                     // The list counterpart of the dialog above opens as an ordinary child window
@@ -543,6 +546,7 @@ namespace NETERP
                     case "gy_usercustomerrelation":
                         BaseSet.Gy_UserCustomerRelation oUserCustomerRelation = new BaseSet.Gy_UserCustomerRelation();
                         oUserCustomerRelation.ShowDialog();
+                        oUserCustomerRelation.Dispose();
                         break;
 
                     case "gy_usercustomerrelationlist":
@@ -555,6 +559,7 @@ namespace NETERP
                     case "gy_userdeptrelation":
                         BaseSet.Gy_UserDeptRelation oUserDeptRelation = new BaseSet.Gy_UserDeptRelation();
                         oUserDeptRelation.ShowDialog();
+                        oUserDeptRelation.Dispose();
                         break;
 
                     case "gy_userdeptrelationlist":
@@ -567,6 +572,7 @@ namespace NETERP
                     case "gy_usergrouprelation":
                         BaseSet.Gy_UserGroupRelation oUserGroupRelation = new BaseSet.Gy_UserGroupRelation();
                         oUserGroupRelation.ShowDialog();
+                        oUserGroupRelation.Dispose();
                         break;
 
                     case "gy_usergrouprelationlist":
@@ -579,6 +585,7 @@ namespace NETERP
                     case "gy_userstockrelation":
                         BaseSet.Gy_UserStockRelation oUserStockRelation = new BaseSet.Gy_UserStockRelation();
                         oUserStockRelation.ShowDialog();
+                        oUserStockRelation.Dispose();
                         break;
 
                     case "gy_userstockrelationlist":

@@ -99,6 +99,7 @@ namespace NETERP
                     case "xt_user":
                         BLL.Xt_User frm99 = new BLL.Xt_User();
                         frm99.ShowDialog();
+                        frm99.Dispose();
                         break;
                     case "xt_accountperiod":
                         BLL.Xt_AccountPeriod frm98 = new BLL.Xt_AccountPeriod();
@@ -175,6 +176,7 @@ namespace NETERP
                     case "xt_checkflow":
                         DBUtility.Xt_CheckFlow frm182 = new DBUtility.Xt_CheckFlow();
                         frm182.ShowDialog();
+                        frm182.Dispose();
                         break;
                     case "xt_checkflowlist":
                         DBUtility.Xt_CheckFlowList frm183 = new DBUtility.Xt_CheckFlowList();

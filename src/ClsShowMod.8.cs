@@ -59,6 +59,7 @@ namespace NETERP
                         // MdiParent set cannot be shown with ShowDialog(), so the two settings
                         // must not be combined. The call blocks until the user closes the dialog.
                         xt_User.ShowDialog();
+                        xt_User.Dispose();
                         break;
                     case "xt_accountperiod"://账套年度建立
                         BLL.Xt_AccountPeriod xt_AccountPeriod = new BLL.Xt_AccountPeriod();
@@ -123,6 +124,7 @@ namespace NETERP
                     case "xt_checkflow":
                         DBUtility.Xt_CheckFlow xt_CheckFlow = new DBUtility.Xt_CheckFlow();
                         xt_CheckFlow.ShowDialog();
+                        xt_CheckFlow.Dispose();
                         break;
                     case "xt_checkflowlist":
                         DBUtility.Xt_CheckFlowList xt_CheckFlowList = new DBUtility.Xt_CheckFlowList();
@@ -150,6 +152,7 @@ namespace NETERP
                         crm_ComplainBackVisitBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_ComplainBackVisitBill.ModCaption = gnmc;
                         crm_ComplainBackVisitBill.ShowDialog();
+                        crm_ComplainBackVisitBill.Dispose();
                         break;
                     case "crm_complainbackvisitbilllist":
                         // List forms get the menu title through ModCaption and open inside oMain.
@@ -166,6 +169,7 @@ namespace NETERP
                         xs_SellPlanExecuteBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         xs_SellPlanExecuteBill.ModCaption = gnmc;
                         xs_SellPlanExecuteBill.ShowDialog();
+                        xs_SellPlanExecuteBill.Dispose();
                         break;
                     case "xs_sellplanexecutebilllist":
                         SelM.Xs_SellPlanExecuteBillList xs_SellPlanExecuteBillList = new SelM.Xs_SellPlanExecuteBillList();
@@ -178,6 +182,7 @@ namespace NETERP
                         crm_MarketInfoBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_MarketInfoBill.ModCaption = gnmc;
                         crm_MarketInfoBill.ShowDialog();
+                        crm_MarketInfoBill.Dispose();
                         break;
                     case "crm_marketinfobilllist":
                         OAM.Crm_MarketInfoBillList crm_MarketInfoBillList = new OAM.Crm_MarketInfoBillList();
@@ -210,6 +215,7 @@ namespace NETERP
                         crm_CampaignBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CampaignBill.ModCaption = gnmc;
                         crm_CampaignBill.ShowDialog();
+                        crm_CampaignBill.Dispose();
                         break;
                     case "crm_campaignbilllist":
                         CRM.Crm_CampaignBillList crm_CampaignBillList = new CRM.Crm_CampaignBillList();
@@ -222,6 +228,7 @@ namespace NETERP
                         crm_CounterWorkerBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CounterWorkerBill.ModCaption = gnmc;
                         crm_CounterWorkerBill.ShowDialog();
+                        crm_CounterWorkerBill.Dispose();
                         break;
                     case "crm_counterworkerbilllist":
                         CRM.Crm_CounterWorkerBillList crm_CounterWorkerBillList = new CRM.Crm_CounterWorkerBillList();
@@ -234,6 +241,7 @@ namespace NETERP
                         crm_CusCommemorateBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CusCommemorateBill.ModCaption = gnmc;
                         crm_CusCommemorateBill.ShowDialog();
+                        crm_CusCommemorateBill.Dispose();
                         break;
                     case "crm_cuscommemoratebilllist":
                         CRM.Crm_CusCommemorateBillList crm_CusCommemorateBillList = new CRM.Crm_CusCommemorateBillList();
@@ -246,6 +254,7 @@ namespace NETERP
                         crm_LinkManBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_LinkManBill.ModCaption = gnmc;
                         crm_LinkManBill.ShowDialog();
+                        crm_LinkManBill.Dispose();
                         break;
                     case "crm_linkmanbilllist":
                         CRM.Crm_LinkManBillList crm_LinkManBillList = new CRM.Crm_LinkManBillList();
@@ -258,6 +267,7 @@ namespace NETERP
                         crm_LinkNoteBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_LinkNoteBill.ModCaption = gnmc;
                         crm_LinkNoteBill.ShowDialog();
+                        crm_LinkNoteBill.Dispose();
                         break;
                     case "crm_linknotebilllist":
                         CRM.Crm_LinkNoteBillList crm_LinkNoteBillList = new CRM.Crm_LinkNoteBillList();
@@ -270,6 +280,7 @@ namespace NETERP
                         crm_SellChanceBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_SellChanceBill.ModCaption = gnmc;
                         crm_SellChanceBill.ShowDialog();
+                        crm_SellChanceBill.Dispose();
                         break;
                     case "crm_sellchancebilllist":
                         CRM.Crm_SellChanceBillList crm_SellChanceBillList = new CRM.Crm_SellChanceBillList();
@@ -282,6 +293,7 @@ namespace NETERP
                         crm_SellChanceChangeBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_SellChanceChangeBill.ModCaption = gnmc;
                         crm_SellChanceChangeBill.ShowDialog();
+                        crm_SellChanceChangeBill.Dispose();
                         break;
                     case "crm_sellchancechangebilllist":
                         CRM.Crm_SellChanceChangeBillList crm_SellChanceChangeBillList = new CRM.Crm_SellChanceChangeBillList();
@@ -294,6 +306,7 @@ namespace NETERP
                         crm_CusAppealBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CusAppealBill.ModCaption = gnmc;
                         crm_CusAppealBill.ShowDialog();
+                        crm_CusAppealBill.Dispose();
                         break;
                     case "crm_cusappealbilllist":
                         CRM.Crm_CusAppealBillList crm_CusAppealBillList = new CRM.Crm_CusAppealBillList();
@@ -306,6 +319,7 @@ namespace NETERP
                         crm_CusServiceBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CusServiceBill.ModCaption = gnmc;
                         crm_CusServiceBill.ShowDialog();
+                        crm_CusServiceBill.Dispose();
                         break;
                     case "crm_cusservicebilllist":
                         CRM.Crm_CusServiceBillList crm_CusServiceBillList = new CRM.Crm_CusServiceBillList();
@@ -318,6 +332,7 @@ namespace NETERP
                         crm_WorkNoteBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_WorkNoteBill.ModCaption = gnmc;
                         crm_WorkNoteBill.ShowDialog();
+                        crm_WorkNoteBill.Dispose();
                         break;
                     case "crm_worknotebilllist":
                         CRM.Crm_WorkNoteBillList crm_WorkNoteBillList = new CRM.Crm_WorkNoteBillList();
@@ -330,6 +345,7 @@ namespace NETERP
                         crm_WorkPlanBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_WorkPlanBill.ModCaption = gnmc;
                         crm_WorkPlanBill.ShowDialog();
+                        crm_WorkPlanBill.Dispose();
                         break;
                     case "crm_workplanbilllist":
                         CRM.Crm_WorkPlanBillList crm_WorkPlanBillList = new CRM.Crm_WorkPlanBillList();
@@ -343,6 +359,7 @@ namespace NETERP
                         OAM.Crm_MarketSurveyBill Crm_MarketSurveyBill = new OAM.Crm_MarketSurveyBill();
                         Crm_MarketSurveyBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         Crm_MarketSurveyBill.ShowDialog();
+                        Crm_MarketSurveyBill.Dispose();
                         break;
                     case "crm_marketsurveybilllist":
                         // These list forms receive neither ModCaption nor BillStatus; only
@@ -355,6 +372,7 @@ namespace NETERP
                         OAM.Crm_ClueBill Crm_ClueBill = new OAM.Crm_ClueBill();
                         Crm_ClueBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         Crm_ClueBill.ShowDialog();
+                        Crm_ClueBill.Dispose();
                         break;
                     case "crm_cluebilllist":
                         OAM.Crm_ClueBillList Crm_ClueBillList = new OAM.Crm_ClueBillList();
@@ -365,6 +383,7 @@ namespace NETERP
                         OAM.Crm_SellCampaignBill Crm_SellCampaignBill = new OAM.Crm_SellCampaignBill();
                         Crm_SellCampaignBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         Crm_SellCampaignBill.ShowDialog();
+                        Crm_SellCampaignBill.Dispose();
                         break;
                     case "crm_sellcampaignbilllist":
                         OAM.Crm_SellCampaignBillList Crm_SellCampaignBillList = new OAM.Crm_SellCampaignBillList();
@@ -380,6 +399,7 @@ namespace NETERP
                         pro_DesignBlueRequestBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         pro_DesignBlueRequestBill.ModCaption = gnmc;
                         pro_DesignBlueRequestBill.ShowDialog();
+                        pro_DesignBlueRequestBill.Dispose();
                         break;
                     case "pro_designbluerequestbilllist":
                         CRM.Pro_DesignBlueRequestBillList pro_DesignBlueRequestBillList = new CRM.Pro_DesignBlueRequestBillList();
@@ -399,6 +419,7 @@ namespace NETERP
                         pro_ProjectCheckBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         pro_ProjectCheckBill.ModCaption = gnmc;
                         pro_ProjectCheckBill.ShowDialog();
+                        pro_ProjectCheckBill.Dispose();
                         break;
                     case "pro_projectcheckbilllist":
                         CRM.Pro_ProjectCheckBillList pro_ProjectCheckBillList = new CRM.Pro_ProjectCheckBillList();
@@ -411,6 +432,7 @@ namespace NETERP
                         pro_ProjectRequestBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         pro_ProjectRequestBill.ModCaption = gnmc;
                         pro_ProjectRequestBill.ShowDialog();
+                        pro_ProjectRequestBill.Dispose();
                         break;
                     case "pro_projectrequestbilllist":
                         CRM.Pro_ProjectRequestBillList pro_ProjectRequestBillList = new CRM.Pro_ProjectRequestBillList();
@@ -423,6 +445,7 @@ namespace NETERP
                         xs_SeQuotationBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         xs_SeQuotationBill.ModCaption = gnmc;
                         xs_SeQuotationBill.ShowDialog();
+                        xs_SeQuotationBill.Dispose();
                         break;
                     case "xs_sequotationbilllist":
                         CRM.Xs_SeQuotationBillList xs_SeQuotationBillList = new CRM.Xs_SeQuotationBillList();
@@ -435,6 +458,7 @@ namespace NETERP
                         xs_SeSampleBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         xs_SeSampleBill.ModCaption = gnmc;
                         xs_SeSampleBill.ShowDialog();
+                        xs_SeSampleBill.Dispose();
                         break;
                     case "xs_sesamplebilllist":
                         CRM.Xs_SeSampleBillList xs_SeSampleBillList = new CRM.Xs_SeSampleBillList();
@@ -447,6 +471,7 @@ namespace NETERP
                         xs_SeProdPlanBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         xs_SeProdPlanBill.ModCaption = gnmc;
                         xs_SeProdPlanBill.ShowDialog();
+                        xs_SeProdPlanBill.Dispose();
                         break;
                     case "xs_seprodplanbilllist":
                         CRM.Xs_SeProdPlanBillList xs_SeProdPlanBillList = new CRM.Xs_SeProdPlanBillList();
@@ -483,6 +508,7 @@ namespace NETERP
                         crm_CustomerFile.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CustomerFile.ModCaption = gnmc;
                         crm_CustomerFile.ShowDialog();
+                        crm_CustomerFile.Dispose();
                         break;
                     case "crm_customerfilelist":
                         PlanM.Crm_CustomerFileList crm_CustomerFileList = new PlanM.Crm_CustomerFileList();
@@ -495,6 +521,7 @@ namespace NETERP
                         crm_ProductFile.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_ProductFile.ModCaption = gnmc;
                         crm_ProductFile.ShowDialog();
+                        crm_ProductFile.Dispose();
                         break;
                     case "crm_productfilelist":
                         PlanM.Crm_ProductFileList crm_ProductFileList = new PlanM.Crm_ProductFileList();
@@ -507,6 +534,7 @@ namespace NETERP
                         crm_CusServiceSurveyBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CusServiceSurveyBill.ModCaption = gnmc;
                         crm_CusServiceSurveyBill.ShowDialog();
+                        crm_CusServiceSurveyBill.Dispose();
                         break;
                     case "crm_cusservicesurveybilllist":
                         OAM.Crm_CusServiceSurveyBillList crm_CusServiceSurveyBillList = new OAM.Crm_CusServiceSurveyBillList();
@@ -519,6 +547,7 @@ namespace NETERP
                         crm_CusCareForBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         crm_CusCareForBill.ModCaption = gnmc;
                         crm_CusCareForBill.ShowDialog();
+                        crm_CusCareForBill.Dispose();
                         break;
                     case "crm_cuscareforbilllist":
                         PlanM.Crm_CusCareForBillList crm_CusCareForBillList = new PlanM.Crm_CusCareForBillList();
@@ -545,6 +574,7 @@ namespace NETERP
                         // itself.
                         PayM.Pay_DuSubsidyItemBill pay_DuSubsidyItemBill = new PayM.Pay_DuSubsidyItemBill();
                         pay_DuSubsidyItemBill.ShowDialog();
+                        pay_DuSubsidyItemBill.Dispose();
                         break;
 
                     case "pay_outapplybilllist":
@@ -555,6 +585,7 @@ namespace NETERP
                     case "pay_outapplybill":
                         PayM.Pay_OutApplyBill pay_OutApplyBill = new PayM.Pay_OutApplyBill();
                         pay_OutApplyBill.ShowDialog();
+                        pay_OutApplyBill.Dispose();
                         break;
 
                     case "pay_procpricerequestbilllist":
@@ -565,6 +596,7 @@ namespace NETERP
                     case "pay_procpricerequestbill":
                         PayM.Pay_ProcPriceRequestBill pay_ProcPriceRequestBill = new PayM.Pay_ProcPriceRequestBill();
                         pay_ProcPriceRequestBill.ShowDialog();
+                        pay_ProcPriceRequestBill.Dispose();
                         break;
 
                     case "pay_worktimesbilllist":
@@ -575,6 +607,7 @@ namespace NETERP
                     case "pay_worktimesbill":
                         PayM.Pay_WorkTimesBill pay_WorkTimesBill = new PayM.Pay_WorkTimesBill();
                         pay_WorkTimesBill.ShowDialog();
+                        pay_WorkTimesBill.Dispose();
                         break;
 
                     case "pay_paymentbilllist":
@@ -599,6 +632,7 @@ namespace NETERP
                     case "pay_groupbalbill":
                         PayM.Pay_GroupBalBill pay_GroupBalBill = new PayM.Pay_GroupBalBill();
                         pay_GroupBalBill.ShowDialog();
+                        pay_GroupBalBill.Dispose();
                         break;
 
                     case "pay_errworktimesrequestbilllist":
@@ -609,6 +643,7 @@ namespace NETERP
                     case "pay_errworktimesrequestbill":
                         PayM.Pay_ErrWorkTimesRequestBill pay_ErrWorkTimesRequestBill = new PayM.Pay_ErrWorkTimesRequestBill();
                         pay_ErrWorkTimesRequestBill.ShowDialog();
+                        pay_ErrWorkTimesRequestBill.Dispose();
                         break;
 
                     // The list of error-worktime send bills awaiting approval opens inside the
@@ -626,6 +661,7 @@ namespace NETERP
                     case "pay_errworktimessendbill":
                         PayM.Pay_ErrWorkTimesSendBill pay_ErrWorkTimesSendBill = new PayM.Pay_ErrWorkTimesSendBill();
                         pay_ErrWorkTimesSendBill.ShowDialog();
+                        pay_ErrWorkTimesSendBill.Dispose();
                         break;
 
                     case "pay_singlebalbilllist":
@@ -636,6 +672,7 @@ namespace NETERP
                     case "pay_singlebalbill":
                         PayM.Pay_SingleBalBill pay_SingleBalBill = new PayM.Pay_SingleBalBill();
                         pay_SingleBalBill.ShowDialog();
+                        pay_SingleBalBill.Dispose();
                         break;
 
                     case "pay_otherbalbilllist":
@@ -646,6 +683,7 @@ namespace NETERP
                     case "pay_otherbalbill":
                         PayM.Pay_OtherBalBill pay_OtherBalBill = new PayM.Pay_OtherBalBill();
                         pay_OtherBalBill.ShowDialog();
+                        pay_OtherBalBill.Dispose();
                         break;
 
                     // Here the bill case comes before its list. The order of cases does not affect
@@ -653,6 +691,7 @@ namespace NETERP
                     case "pay_overapplybill":
                         PayM.Pay_OverApplyBill pay_OverApplyBill = new PayM.Pay_OverApplyBill();
                         pay_OverApplyBill.ShowDialog();
+                        pay_OverApplyBill.Dispose();
                         break;
                     case "pay_overapplybilllist":
                         PayM.Pay_OverApplyBillList pay_OverApplyBillList = new PayM.Pay_OverApplyBillList();
@@ -671,6 +710,7 @@ namespace NETERP
                         PayM.HR_EmpChangeBill hr_EmpChangeBill = new PayM.HR_EmpChangeBill();
                         hr_EmpChangeBill.BillStatus = Pub_Class.ClsPub.Enum_BillStatus.新增;
                         hr_EmpChangeBill.ShowDialog();
+                        hr_EmpChangeBill.Dispose();
                         break;
 
                     case "pay_periodinfoset":

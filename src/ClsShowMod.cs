@@ -94,9 +94,9 @@ namespace NETERP
                     Zxxymk_SHXT(gnsy, gnmc, oMain);
                     break;
 
-                case "mak":
+                case "ma":
                 case "kq":
-                case "pct":
+                case "pc":
                     Zxxymk_Public(gnsy, gnmc, oMain);
                     break;
 
@@ -155,6 +155,7 @@ namespace NETERP
                         // given an MdiParent, because Windows Forms does not allow a modal form to
                         // be an MDI child.
                         FrmCrm_ComplainBackVisitBill.ShowDialog();
+                        FrmCrm_ComplainBackVisitBill.Dispose();
                         break;
                     case "crm_complainbackvisitbilllist":
                         PlanM.Crm_ComplainBackVisitBillList FrmCrm_ComplainBackVisitBillList = new PlanM.Crm_ComplainBackVisitBillList();
@@ -174,6 +175,7 @@ namespace NETERP
                         FrmXs_SellPlanExecuteBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmXs_SellPlanExecuteBill.ModCaption = gnmc;
                         FrmXs_SellPlanExecuteBill.ShowDialog();
+                        FrmXs_SellPlanExecuteBill.Dispose();
                         break;
                     case "xs_sellplanexecutebilllist":
                         SelM.Xs_SellPlanExecuteBillList FrmXs_SellPlanExecuteBillList = new SelM.Xs_SellPlanExecuteBillList();
@@ -186,6 +188,7 @@ namespace NETERP
                         FrmCrm_MarketInfoBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_MarketInfoBill.ModCaption = gnmc;
                         FrmCrm_MarketInfoBill.ShowDialog();
+                        FrmCrm_MarketInfoBill.Dispose();
                         break;
                     case "crm_marketinfobilllist":
                         OAM.Crm_MarketInfoBillList FrmCrm_MarketInfoBillList = new OAM.Crm_MarketInfoBillList();
@@ -218,6 +221,7 @@ namespace NETERP
                         FrmCrm_CampaignBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CampaignBill.ModCaption = gnmc;
                         FrmCrm_CampaignBill.ShowDialog();
+                        FrmCrm_CampaignBill.Dispose();
                         break;
                     case "crm_campaignbilllist":
                         CRM.Crm_CampaignBillList FrmCrm_CampaignBillList = new CRM.Crm_CampaignBillList();
@@ -230,6 +234,7 @@ namespace NETERP
                         FrmCrm_CounterWorkerBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CounterWorkerBill.ModCaption = gnmc;
                         FrmCrm_CounterWorkerBill.ShowDialog();
+                        FrmCrm_CounterWorkerBill.Dispose();
                         break;
                     case "crm_counterworkerbilllist":
                         CRM.Crm_CounterWorkerBillList FrmCrm_CounterWorkerBillList = new CRM.Crm_CounterWorkerBillList();
@@ -242,6 +247,7 @@ namespace NETERP
                         FrmCrm_CusCommemorateBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CusCommemorateBill.ModCaption = gnmc;
                         FrmCrm_CusCommemorateBill.ShowDialog();
+                        FrmCrm_CusCommemorateBill.Dispose();
                         break;
                     case "crm_cuscommemoratebilllist":
                         CRM.Crm_CusCommemorateBillList FrmCrm_CusCommemorateBillList = new CRM.Crm_CusCommemorateBillList();
@@ -254,6 +260,7 @@ namespace NETERP
                         FrmCrm_LinkManBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_LinkManBill.ModCaption = gnmc;
                         FrmCrm_LinkManBill.ShowDialog();
+                        FrmCrm_LinkManBill.Dispose();
                         break;
                     case "crm_linkmanbilllist":
                         CRM.Crm_LinkManBillList FrmCrm_LinkManBillList = new CRM.Crm_LinkManBillList();
@@ -266,6 +273,7 @@ namespace NETERP
                         FrmCrm_LinkNoteBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_LinkNoteBill.ModCaption = gnmc;
                         FrmCrm_LinkNoteBill.ShowDialog();
+                        FrmCrm_LinkNoteBill.Dispose();
                         break;
                     case "crm_linknotebilllist":
                         CRM.Crm_LinkNoteBillList FrmCrm_LinkNoteBillList = new CRM.Crm_LinkNoteBillList();
@@ -278,6 +286,7 @@ namespace NETERP
                         FrmCrm_SellChanceBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_SellChanceBill.ModCaption = gnmc;
                         FrmCrm_SellChanceBill.ShowDialog();
+                        FrmCrm_SellChanceBill.Dispose();
                         break;
                     case "crm_sellchancebilllist":
                         CRM.Crm_SellChanceBillList FrmCrm_SellChanceBillList = new CRM.Crm_SellChanceBillList();
@@ -290,6 +299,7 @@ namespace NETERP
                         FrmCrm_SellChanceChangeBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_SellChanceChangeBill.ModCaption = gnmc;
                         FrmCrm_SellChanceChangeBill.ShowDialog();
+                        FrmCrm_SellChanceChangeBill.Dispose();
                         break;
                     case "crm_sellchancechangebilllist":
                         CRM.Crm_SellChanceChangeBillList FrmCrm_SellChanceChangeBillList = new CRM.Crm_SellChanceChangeBillList();
@@ -302,6 +312,7 @@ namespace NETERP
                         FrmCrm_CusAppealBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CusAppealBill.ModCaption = gnmc;
                         FrmCrm_CusAppealBill.ShowDialog();
+                        FrmCrm_CusAppealBill.Dispose();
                         break;
                     case "crm_cusappealbilllist":
                         CRM.Crm_CusAppealBillList FrmCrm_CusAppealBillList = new CRM.Crm_CusAppealBillList();
@@ -314,6 +325,7 @@ namespace NETERP
                         FrmCrm_CusServiceBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CusServiceBill.ModCaption = gnmc;
                         FrmCrm_CusServiceBill.ShowDialog();
+                        FrmCrm_CusServiceBill.Dispose();
                         break;
                     case "crm_cusservicebilllist":
                         CRM.Crm_CusServiceBillList FrmCrm_CusServiceBillList = new CRM.Crm_CusServiceBillList();
@@ -326,6 +338,7 @@ namespace NETERP
                         FrmCrm_WorkNoteBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_WorkNoteBill.ModCaption = gnmc;
                         FrmCrm_WorkNoteBill.ShowDialog();
+                        FrmCrm_WorkNoteBill.Dispose();
                         break;
                     case "crm_worknotebilllist":
                         CRM.Crm_WorkNoteBillList FrmCrm_WorkNoteBillList = new CRM.Crm_WorkNoteBillList();
@@ -338,6 +351,7 @@ namespace NETERP
                         FrmCrm_WorkPlanBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_WorkPlanBill.ModCaption = gnmc;
                         FrmCrm_WorkPlanBill.ShowDialog();
+                        FrmCrm_WorkPlanBill.Dispose();
                         break;
                     case "crm_workplanbilllist":
                         CRM.Crm_WorkPlanBillList FrmCrm_WorkPlanBillList = new CRM.Crm_WorkPlanBillList();
@@ -352,6 +366,7 @@ namespace NETERP
                         // name gnmc does not reach them. Their caption is whatever the forms set
                         // themselves.
                         FrmCrm_MarketSurveyBill.ShowDialog();
+                        FrmCrm_MarketSurveyBill.Dispose();
                         break;
                     case "crm_marketsurveybilllist":
                         OAM.Crm_MarketSurveyBillList FrmCrm_MarketSurveyBillList = new OAM.Crm_MarketSurveyBillList();
@@ -362,6 +377,7 @@ namespace NETERP
                         OAM.Crm_ClueBill FrmCrm_ClueBill = new OAM.Crm_ClueBill();
                         FrmCrm_ClueBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_ClueBill.ShowDialog();
+                        FrmCrm_ClueBill.Dispose();
                         break;
                     case "crm_cluebilllist":
                         OAM.Crm_ClueBillList FrmCrm_ClueBillList = new OAM.Crm_ClueBillList();
@@ -372,6 +388,7 @@ namespace NETERP
                         OAM.Crm_SellCampaignBill FrmCrm_SellCampaignBill = new OAM.Crm_SellCampaignBill();
                         FrmCrm_SellCampaignBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_SellCampaignBill.ShowDialog();
+                        FrmCrm_SellCampaignBill.Dispose();
                         break;
                     case "crm_sellcampaignbilllist":
                         OAM.Crm_SellCampaignBillList FrmCrm_SellCampaignBillList = new OAM.Crm_SellCampaignBillList();
@@ -383,6 +400,7 @@ namespace NETERP
                         FrmPro_DesignBlueRequestBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmPro_DesignBlueRequestBill.ModCaption = gnmc;
                         FrmPro_DesignBlueRequestBill.ShowDialog();
+                        FrmPro_DesignBlueRequestBill.Dispose();
                         break;
                     case "pro_designbluerequestbilllist":
                         CRM.Pro_DesignBlueRequestBillList FrmPro_DesignBlueRequestBillList = new CRM.Pro_DesignBlueRequestBillList();
@@ -403,6 +421,7 @@ namespace NETERP
                         FrmPro_ProjectCheckBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmPro_ProjectCheckBill.ModCaption = gnmc;
                         FrmPro_ProjectCheckBill.ShowDialog();
+                        FrmPro_ProjectCheckBill.Dispose();
                         break;
                     case "pro_projectcheckbilllist":
                         CRM.Pro_ProjectCheckBillList FrmPro_ProjectCheckBillList = new CRM.Pro_ProjectCheckBillList();
@@ -415,6 +434,7 @@ namespace NETERP
                         FrmPro_ProjectRequestBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmPro_ProjectRequestBill.ModCaption = gnmc;
                         FrmPro_ProjectRequestBill.ShowDialog();
+                        FrmPro_ProjectRequestBill.Dispose();
                         break;
                     case "pro_projectrequestbilllist":
                         CRM.Pro_ProjectRequestBillList FrmPro_ProjectRequestBillList = new CRM.Pro_ProjectRequestBillList();
@@ -427,6 +447,7 @@ namespace NETERP
                         FrmXs_SeQuotationBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmXs_SeQuotationBill.ModCaption = gnmc;
                         FrmXs_SeQuotationBill.ShowDialog();
+                        FrmXs_SeQuotationBill.Dispose();
                         break;
                     case "xs_sequotationbilllist":
                         CRM.Xs_SeQuotationBillList FrmXs_SeQuotationBillList = new CRM.Xs_SeQuotationBillList();
@@ -439,6 +460,7 @@ namespace NETERP
                         FrmXs_SeSampleBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmXs_SeSampleBill.ModCaption = gnmc;
                         FrmXs_SeSampleBill.ShowDialog();
+                        FrmXs_SeSampleBill.Dispose();
                         break;
                     case "xs_sesamplebilllist":
                         CRM.Xs_SeSampleBillList FrmXs_SeSampleBillList = new CRM.Xs_SeSampleBillList();
@@ -451,6 +473,7 @@ namespace NETERP
                         FrmXs_SeProdPlanBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmXs_SeProdPlanBill.ModCaption = gnmc;
                         FrmXs_SeProdPlanBill.ShowDialog();
+                        FrmXs_SeProdPlanBill.Dispose();
                         break;
                     case "xs_seprodplanbilllist":
                         CRM.Xs_SeProdPlanBillList FrmXs_SeProdPlanBillList = new CRM.Xs_SeProdPlanBillList();
@@ -490,6 +513,7 @@ namespace NETERP
                         FrmCrm_CustomerFile.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CustomerFile.ModCaption = gnmc;
                         FrmCrm_CustomerFile.ShowDialog();
+                        FrmCrm_CustomerFile.Dispose();
                         break;
                     case "crm_customerfilelist":
                         PlanM.Crm_CustomerFileList FrmCrm_CustomerFileList = new PlanM.Crm_CustomerFileList();
@@ -502,6 +526,7 @@ namespace NETERP
                         FrmCrm_ProductFile.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_ProductFile.ModCaption = gnmc;
                         FrmCrm_ProductFile.ShowDialog();
+                        FrmCrm_ProductFile.Dispose();
                         break;
                     case "crm_productfilelist":
                         PlanM.Crm_ProductFileList FrmCrm_ProductFileList = new PlanM.Crm_ProductFileList();
@@ -517,6 +542,7 @@ namespace NETERP
                         FrmCrm_CusServiceSurveyBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CusServiceSurveyBill.ModCaption = gnmc;
                         FrmCrm_CusServiceSurveyBill.ShowDialog();
+                        FrmCrm_CusServiceSurveyBill.Dispose();
                         break;
                     case "crm_cusservicesurveybilllist":
                         OAM.Crm_CusServiceSurveyBillList FrmCrm_CusServiceSurveyBillList = new OAM.Crm_CusServiceSurveyBillList();
@@ -530,6 +556,7 @@ namespace NETERP
                         FrmCrm_CusCareForBill.BillStatus = ClsPub.Enum_BillStatus.add;
                         FrmCrm_CusCareForBill.ModCaption = gnmc;
                         FrmCrm_CusCareForBill.ShowDialog();
+                        FrmCrm_CusCareForBill.Dispose();
                         break;
                     case "crm_cuscareforbilllist":
                         PlanM.Crm_CusCareForBillList FrmCrm_CusCareForBillList = new PlanM.Crm_CusCareForBillList();

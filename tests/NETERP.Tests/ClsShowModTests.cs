@@ -49,10 +49,11 @@ namespace NETERP.Tests
         [Fact]
         public void ShowCalendarBillShowsCalendar()
         {
-            Form plan = TestDb.CloseModal(() => new ClsShowMod().Zxxymk("sc_processplan", "sc001", "车间计划", main));
+            Control calendar = null;
+            Form plan = TestDb.CloseModal(() => new ClsShowMod().Zxxymk("sc_processplan", "sc001", "车间计划", main), f => calendar = f.Controls["Calendar"]);
 
             Assert.IsType<WorkM.Sc_ProcessPlan>(plan);
-            Assert.IsType<MonthCalendar>(plan.Controls["Calendar"]);
+            Assert.IsType<MonthCalendar>(calendar);
         }
 
         [Fact]
@@ -63,6 +64,16 @@ namespace NETERP.Tests
 
             Assert.Equal("Gy_Customer", main.MdiChildren.OfType<BaseSet.Gy_Customer>().Single().Text);
             Assert.Equal("区域设置", main.MdiChildren.OfType<BaseSet.Gy_AreaSet>().Single().Text);
+        }
+
+        [Fact]
+        public void MakAndPctCodesOpenThePublicModule()
+        {
+            new ClsShowMod().Zxxymk("oa_fieldtochange", "mak001", "字段变更登记", main);
+            new ClsShowMod().Zxxymk("oa_fieldtochangelist", "pct001", "字段变更登记列表", main);
+
+            Assert.Single(main.MdiChildren.OfType<OAM.OA_FieldToChange>());
+            Assert.Single(main.MdiChildren.OfType<OAM.OA_FieldToChangeList>());
         }
 
         [Fact]

@@ -28,8 +28,11 @@ namespace NETERP.Tests
             return SqlHelper.ExecuteDataTable("SELECT UserName, IPAddress, LogTime, GnSy, LogType FROM Xt_SystemLog ORDER BY LogID");
         }
 
-        /// <summary>Runs open, closes the first modal form it shows from a timer, and returns that form.</summary>
-        public static Form CloseModal(Action open)
+        /// <summary>
+        /// Runs open, closes the first modal form it shows from a timer (after whileOpen, if given,
+        /// has looked at it), and returns that form.
+        /// </summary>
+        public static Form CloseModal(Action open, Action<Form> whileOpen = null)
         {
             Form seen = null;
             Timer timer = new Timer { Interval = 200 };
@@ -37,7 +40,7 @@ namespace NETERP.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal) { seen = f; timer.Stop(); f.Close(); return; }
+                    if (f.Modal) { seen = f; timer.Stop(); whileOpen?.Invoke(f); f.Close(); return; }
                 }
             };
             timer.Start();
