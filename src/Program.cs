@@ -16,34 +16,27 @@ namespace NETERP
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             ClsPub.AppPath = AppDomain.CurrentDomain.BaseDirectory;
-            ClsPub.AppPath = AppDomain.CurrentDomain.BaseDirectory;
             ClsPub.SetIPAddress();
-            ClsPub.SetIPAddress();
-            ClsPub.VersionNum = "12.1";
             ClsPub.VersionNum = "12.1";
             try
             {
-                FrmLogin from_Login;
                 if (ClsPub.CheckUpdate())
                 {
                     MessageBox.Show("发现最新版本,需要更新！");
-                    string strEx;
                     // The updater is expected beside the program in AppPath, the executable's folder.
-                    strEx = ClsPub.AppPath + "\\HX_Update.exe";
-                    System.Diagnostics.Process.Start(strEx);
+                    System.Diagnostics.Process.Start(ClsPub.AppPath + "\\HX_Update.exe");
                     Application.Exit();
                 }
                 else
                 {
-                    from_Login = new FrmLogin();
-                    from_Login.ShowDialog();
+                    FrmLogin frmLogin = new FrmLogin();
+                    frmLogin.ShowDialog();
 
                     // Closing or failing the login dialog leaves isOk false, so Main returns
                     // without opening MDIMain.
-                    if (from_Login.isOk)
+                    if (frmLogin.isOk)
                     {
-                        MDIMain main_MDI = new MDIMain();
-                        Application.Run(main_MDI);
+                        Application.Run(new MDIMain());
                     }
                 }
             }
