@@ -70,128 +70,128 @@ namespace NETERP
                 switch (gnsy.ToLower())
                 {
                     case "oa_empmessagebillmod":
-                        OAM.OA_EmpMessageBillMod frm103 = new OAM.OA_EmpMessageBillMod();
+                        OAM.OA_EmpMessageBillMod frmOA_EmpMessageBillMod = new OAM.OA_EmpMessageBillMod();
                         // MdiParent is set before Show so the window opens inside oMain. oMain
                         // must be an MDI container, or this assignment throws and the error goes
                         // to the message box. Each call builds a new form, so picking the same key
                         // twice opens a second copy.
-                        frm103.MdiParent = oMain;
-                        frm103.Show();
+                        frmOA_EmpMessageBillMod.MdiParent = oMain;
+                        frmOA_EmpMessageBillMod.Show();
                         break;
                     case "oa_empmessagebillmodlist":
-                        OAM.OA_EmpMessageBillModList frm102 = new OAM.OA_EmpMessageBillModList();
-                        frm102.MdiParent = oMain;
-                        frm102.Show();
+                        OAM.OA_EmpMessageBillModList frmOA_EmpMessageBillModList = new OAM.OA_EmpMessageBillModList();
+                        frmOA_EmpMessageBillModList.MdiParent = oMain;
+                        frmOA_EmpMessageBillModList.Show();
                         break;
                     case "oa_fieldtochange":
-                        OAM.OA_FieldToChange frm101 = new OAM.OA_FieldToChange();
-                        frm101.MdiParent = oMain;
-                        frm101.Show();
+                        OAM.OA_FieldToChange frmOA_FieldToChange = new OAM.OA_FieldToChange();
+                        frmOA_FieldToChange.MdiParent = oMain;
+                        frmOA_FieldToChange.Show();
                         break;
                     case "oa_fieldtochangelist":
-                        OAM.OA_FieldToChangeList frm100 = new OAM.OA_FieldToChangeList();
-                        frm100.MdiParent = oMain;
-                        frm100.Show();
+                        OAM.OA_FieldToChangeList frmOA_FieldToChangeList = new OAM.OA_FieldToChangeList();
+                        frmOA_FieldToChangeList.MdiParent = oMain;
+                        frmOA_FieldToChangeList.Show();
                         break;
                     // This one opens as a modal dialog with no MdiParent, because a form that has
                     // an MDI parent cannot be shown modally. ShowDialog blocks here until the
                     // window closes.
                     case "xt_user":
-                        BLL.Xt_User frm99 = new BLL.Xt_User();
-                        frm99.ShowDialog();
-                        frm99.Dispose();
+                        BLL.Xt_User frmXt_User = new BLL.Xt_User();
+                        frmXt_User.ShowDialog();
+                        frmXt_User.Dispose();
                         break;
                     case "xt_accountperiod":
-                        BLL.Xt_AccountPeriod frm98 = new BLL.Xt_AccountPeriod();
-                        frm98.MdiParent = oMain;
-                        frm98.Show();
+                        BLL.Xt_AccountPeriod frmXt_AccountPeriod = new BLL.Xt_AccountPeriod();
+                        frmXt_AccountPeriod.MdiParent = oMain;
+                        frmXt_AccountPeriod.Show();
                         break;
                     case "xt_systemlog":
-                        BLL.Xt_SystemLog frm97 = new BLL.Xt_SystemLog();
-                        frm97.MdiParent = oMain;
-                        frm97.Show();
+                        BLL.Xt_SystemLog frmXt_SystemLog = new BLL.Xt_SystemLog();
+                        frmXt_SystemLog.MdiParent = oMain;
+                        frmXt_SystemLog.Show();
                         break;
                     case "xt_xtgnb":
-                        BLL.Xt_Xtgnb frm96 = new BLL.Xt_Xtgnb();
-                        frm96.MdiParent = oMain;
-                        frm96.Show();
+                        BLL.Xt_Xtgnb frmXt_Xtgnb = new BLL.Xt_Xtgnb();
+                        frmXt_Xtgnb.MdiParent = oMain;
+                        frmXt_Xtgnb.Show();
                         break;
                     case "gy_dataintmp":
-                        BLL.Gy_DataInTmp frm95 = new BLL.Gy_DataInTmp();
-                        frm95.MdiParent = oMain;
-                        frm95.Show();
+                        BLL.Gy_DataInTmp frmGy_DataInTmp = new BLL.Gy_DataInTmp();
+                        frmGy_DataInTmp.MdiParent = oMain;
+                        frmGy_DataInTmp.Show();
                         break; 
                     case "gy_datain_hotwater":
-                        BaseSet.Gy_DataIn_HotWater frm148 = new BaseSet.Gy_DataIn_HotWater();
-                        frm148.MdiParent = oMain;
-                        frm148.Show();
+                        BaseSet.Gy_DataIn_HotWater frmGy_DataIn_HotWater = new BaseSet.Gy_DataIn_HotWater();
+                        frmGy_DataIn_HotWater.MdiParent = oMain;
+                        frmGy_DataIn_HotWater.Show();
                         break;
                     case "gy_datain_dravato":
-                        BaseSet.Gy_DataIn_DravaTo frm149 = new BaseSet.Gy_DataIn_DravaTo();
-                        frm149.MdiParent = oMain;
-                        frm149.Show();
+                        BaseSet.Gy_DataIn_DravaTo frmGy_DataIn_DravaTo = new BaseSet.Gy_DataIn_DravaTo();
+                        frmGy_DataIn_DravaTo.MdiParent = oMain;
+                        frmGy_DataIn_DravaTo.Show();
                         break;
                     case "gy_datain_routingbill":
-                        BaseSet.Gy_DataIn_RoutingBill frm150 = new BaseSet.Gy_DataIn_RoutingBill();
-                        frm150.MdiParent = oMain;
-                        frm150.Show();
+                        BaseSet.Gy_DataIn_RoutingBill frmGy_DataIn_RoutingBill = new BaseSet.Gy_DataIn_RoutingBill();
+                        frmGy_DataIn_RoutingBill.MdiParent = oMain;
+                        frmGy_DataIn_RoutingBill.Show();
                         break;
                     case "gy_datain_processprice":
-                        BaseSet.Gy_DataIn_ProcessPrice frm151 = new BaseSet.Gy_DataIn_ProcessPrice();
-                        frm151.MdiParent = oMain;
-                        frm151.Show();
+                        BaseSet.Gy_DataIn_ProcessPrice frmGy_DataIn_ProcessPrice = new BaseSet.Gy_DataIn_ProcessPrice();
+                        frmGy_DataIn_ProcessPrice.MdiParent = oMain;
+                        frmGy_DataIn_ProcessPrice.Show();
                         break;
                     case "gy_datain_group":
-                        BaseSet.Gy_DataIn_Group frm152 = new BaseSet.Gy_DataIn_Group();
-                        frm152.MdiParent = oMain;
-                        frm152.Show();
+                        BaseSet.Gy_DataIn_Group frmGy_DataIn_Group = new BaseSet.Gy_DataIn_Group();
+                        frmGy_DataIn_Group.MdiParent = oMain;
+                        frmGy_DataIn_Group.Show();
                         break;
                     case "gy_datain_procmul":
-                        BaseSet.Gy_DataIn_ProcMul frm153 = new BaseSet.Gy_DataIn_ProcMul();
-                        frm153.MdiParent = oMain;
-                        frm153.Show();
+                        BaseSet.Gy_DataIn_ProcMul frmGy_DataIn_ProcMul = new BaseSet.Gy_DataIn_ProcMul();
+                        frmGy_DataIn_ProcMul.MdiParent = oMain;
+                        frmGy_DataIn_ProcMul.Show();
                         break;
                     case "gy_datain_source":
-                        BaseSet.Gy_DataIn_Source frm154 = new BaseSet.Gy_DataIn_Source();
-                        frm154.MdiParent = oMain;
-                        frm154.Show();
+                        BaseSet.Gy_DataIn_Source frmGy_DataIn_Source = new BaseSet.Gy_DataIn_Source();
+                        frmGy_DataIn_Source.MdiParent = oMain;
+                        frmGy_DataIn_Source.Show();
                         break;
                     case "gy_datain_workcenter":
-                        BaseSet.Gy_DataIn_WorkCenter frm155 = new BaseSet.Gy_DataIn_WorkCenter();
-                        frm155.MdiParent = oMain;
-                        frm155.Show();
+                        BaseSet.Gy_DataIn_WorkCenter frmGy_DataIn_WorkCenter = new BaseSet.Gy_DataIn_WorkCenter();
+                        frmGy_DataIn_WorkCenter.MdiParent = oMain;
+                        frmGy_DataIn_WorkCenter.Show();
                         break;
                     case "xt_checkitem":
-                        DBUtility.Xt_CheckItem frm180 = new DBUtility.Xt_CheckItem();
-                        frm180.MdiParent = oMain;
-                        frm180.Show();
+                        DBUtility.Xt_CheckItem frmXt_CheckItem = new DBUtility.Xt_CheckItem();
+                        frmXt_CheckItem.MdiParent = oMain;
+                        frmXt_CheckItem.Show();
                         break;
                     case "xt_billtype":
-                        DBUtility.Xt_BillType frm181 = new DBUtility.Xt_BillType();
-                        frm181.MdiParent = oMain;
-                        frm181.Show();
+                        DBUtility.Xt_BillType frmXt_BillType = new DBUtility.Xt_BillType();
+                        frmXt_BillType.MdiParent = oMain;
+                        frmXt_BillType.Show();
                         break;
                     // This is modal like xt_user, so it runs on its own rather than as a child of
                     // oMain.
                     case "xt_checkflow":
-                        DBUtility.Xt_CheckFlow frm182 = new DBUtility.Xt_CheckFlow();
-                        frm182.ShowDialog();
-                        frm182.Dispose();
+                        DBUtility.Xt_CheckFlow frmXt_CheckFlow = new DBUtility.Xt_CheckFlow();
+                        frmXt_CheckFlow.ShowDialog();
+                        frmXt_CheckFlow.Dispose();
                         break;
                     case "xt_checkflowlist":
-                        DBUtility.Xt_CheckFlowList frm183 = new DBUtility.Xt_CheckFlowList();
-                        frm183.MdiParent = oMain;
-                        frm183.Show();
+                        DBUtility.Xt_CheckFlowList frmXt_CheckFlowList = new DBUtility.Xt_CheckFlowList();
+                        frmXt_CheckFlowList.MdiParent = oMain;
+                        frmXt_CheckFlowList.Show();
                         break;
                     case "xt_checkuserright":
-                        DBUtility.Xt_CheckUserRight frm184 = new DBUtility.Xt_CheckUserRight();
-                        frm184.MdiParent = oMain;
-                        frm184.Show();
+                        DBUtility.Xt_CheckUserRight frmXt_CheckUserRight = new DBUtility.Xt_CheckUserRight();
+                        frmXt_CheckUserRight.MdiParent = oMain;
+                        frmXt_CheckUserRight.Show();
                         break;
                     case "xt_billsourceset":
-                        BaseSet.Xt_BillSourceSet frm185 = new BaseSet.Xt_BillSourceSet();
-                        frm185.MdiParent = oMain;
-                        frm185.Show();
+                        BaseSet.Xt_BillSourceSet frmXt_BillSourceSet = new BaseSet.Xt_BillSourceSet();
+                        frmXt_BillSourceSet.MdiParent = oMain;
+                        frmXt_BillSourceSet.Show();
                         break;
                 }
             }
