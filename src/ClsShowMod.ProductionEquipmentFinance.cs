@@ -58,7 +58,7 @@ namespace NETERP
                         // before Show so the window opens inside the main frame rather than as a
                         // separate top-level window.
                         oForm = new WarM.IC_MateOutBillList_K3();
-                        ((WarM.IC_MateOutBillList_K3)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WarM.IC_MateOutBillList_K3)oForm).ModCaption = gnmc;
                         // Show does not block, so the break runs while the window is still open.
                         oForm.Show();
@@ -81,7 +81,7 @@ namespace NETERP
 
                     case "sc_repairicmobilllist_k3":
                         oForm = new WorkM.Sc_RepairICMOBillList_K3();
-                        ((WorkM.Sc_RepairICMOBillList_K3)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_RepairICMOBillList_K3)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -99,7 +99,7 @@ namespace NETERP
 
                     case "sc_icmobilllist_k3":
                         oForm = new WorkM.Sc_ICMOBillList_K3();
-                        ((WorkM.Sc_ICMOBillList_K3)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ICMOBillList_K3)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -114,7 +114,7 @@ namespace NETERP
 
                     case "sc_ppbomlist_k3":
                         oForm = new WorkM.Sc_PPBomList_K3();
-                        ((WorkM.Sc_PPBomList_K3)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_PPBomList_K3)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -131,7 +131,7 @@ namespace NETERP
 
                     case "sc_icmobilllist":
                         oForm = new WorkM.Sc_ICMOBillList();
-                        ((WorkM.Sc_ICMOBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ICMOBillList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -146,7 +146,7 @@ namespace NETERP
 
                     case "sc_icmoreportbilllist":
                         oForm = new WorkM.Sc_ICMOReportBillList();
-                        ((WorkM.Sc_ICMOReportBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ICMOReportBillList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -161,7 +161,7 @@ namespace NETERP
 
                     case "sc_mouldprodoutbilllist":
                         oForm = new WorkM.Sc_MouldProdOutBillList();
-                        ((WorkM.Sc_MouldProdOutBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -173,7 +173,7 @@ namespace NETERP
 
                     case "sc_mouldprodbackbilllist":
                         oForm = new WorkM.Sc_MouldProdBackBillList();
-                        ((WorkM.Sc_MouldProdBackBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "sc_mouldprodinbill":
@@ -184,7 +184,7 @@ namespace NETERP
 
                     case "sc_mouldprodinbilllist":
                         oForm = new WorkM.Sc_MouldProdInBillList();
-                        ((WorkM.Sc_MouldProdInBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -196,7 +196,7 @@ namespace NETERP
 
                     case "sc_mouldentrustoutplanbilllist":
                         oForm = new WorkM.Sc_MouldEntrustOutPlanBillList();
-                        ((WorkM.Sc_MouldEntrustOutPlanBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "sc_mouldplanbill":
@@ -207,7 +207,7 @@ namespace NETERP
 
                     case "sc_mouldplanbilllist":
                         oForm = new WorkM.Sc_MouldPlanBillList();
-                        ((WorkM.Sc_MouldPlanBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -219,7 +219,7 @@ namespace NETERP
 
                     case "sc_moulddesignplanbilllist":
                         oForm = new WorkM.Sc_MouldDesignPlanBillList();
-                        ((WorkM.Sc_MouldDesignPlanBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "sc_moulddesignrequestbill":
@@ -230,7 +230,7 @@ namespace NETERP
 
                     case "sc_moulddesignrequestbilllist":
                         oForm = new WorkM.Sc_MouldDesignRequestBillList();
-                        ((WorkM.Sc_MouldDesignRequestBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //模具成本核算单
@@ -245,7 +245,7 @@ namespace NETERP
 
                     case "sc_mouldcostmoneybilllist":
                         oForm = new WarM.Sc_MouldCostMoneyBillList();
-                        ((WarM.Sc_MouldCostMoneyBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //模具核算应付
@@ -257,7 +257,7 @@ namespace NETERP
 
                     case "sc_mouldreportbilllist":
                         oForm = new PayM.Sc_MouldReportBillList();
-                        ((PayM.Sc_MouldReportBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //模具外加工
@@ -269,7 +269,7 @@ namespace NETERP
 
                     case "sc_mouldentrustoutbilllist":
                         oForm = new PayM.Sc_MouldEntrustOutBillList();
-                        ((PayM.Sc_MouldEntrustOutBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //模具修理
@@ -281,7 +281,7 @@ namespace NETERP
 
                     case "sb_mouldrepairworkbilllist":
                         oForm = new WorkM.Sb_MouldRepairWorkBillList();
-                        ((WorkM.Sb_MouldRepairWorkBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //工艺路线变更
@@ -289,7 +289,7 @@ namespace NETERP
                         // The list comes first here and the dialog key is named "sec", not "bill".
                         // Keys must match the menu data exactly, after lower-casing.
                         oForm = new WorkM.Sc_ProcessPlanChangeList();
-                        ((WorkM.Sc_ProcessPlanChangeList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "sc_processplanchangesec":
@@ -308,7 +308,7 @@ namespace NETERP
 
                     case "sc_processplanlist":
                         oForm = new WorkM.Sc_ProcessPlanList();
-                        ((WorkM.Sc_ProcessPlanList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ProcessPlanList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -324,14 +324,14 @@ namespace NETERP
 
                     case "sc_processreportlist":
                         oForm = new WorkM.Sc_ProcessReportList();
-                        ((WorkM.Sc_ProcessReportList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ProcessReportList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
                     //集体计件
                     case "sc_assemblybilllist":
                         oForm = new WorkM.Sc_AssemblyBillList();
-                        ((WorkM.Sc_AssemblyBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     // The bill gets BillStatus but no ModCaption, unlike the process report
@@ -353,7 +353,7 @@ namespace NETERP
 
                     case "sc_processbackplanlist":
                         oForm = new WorkM.Sc_ProcessBackPlanList();
-                        ((WorkM.Sc_ProcessBackPlanList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -361,7 +361,7 @@ namespace NETERP
                     case "sc_monthsource":
                         // The monthly source screen opens as an MDI child, not as a dialog.
                         oForm = new WarM.Sc_MonthSource();
-                        ((WarM.Sc_MonthSource)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -371,14 +371,14 @@ namespace NETERP
                         // and the class name differ, so search by class name when tracing this
                         // screen.
                         oForm = new PayM.Sc_WorkProcReportList();
-                        ((PayM.Sc_WorkProcReportList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((PayM.Sc_WorkProcReportList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
 
                     case "sc_workbillreport":
                         oForm = new PayM.Sc_WorkBillReportList();
-                        ((PayM.Sc_WorkBillReportList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((PayM.Sc_WorkBillReportList)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -387,7 +387,7 @@ namespace NETERP
                         // The progress report is a WorkM screen that receives both the MDI parent
                         // and the caption.
                         oForm = new WorkM.Sc_ProcProgressReport();
-                        ((WorkM.Sc_ProcProgressReport)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         ((WorkM.Sc_ProcProgressReport)oForm).ModCaption = gnmc;
                         oForm.Show();
                         break;
@@ -463,7 +463,7 @@ namespace NETERP
 
                     case "sb_equiprepairworkbilllist":
                         oForm = new WarM.Sb_EquipRepairWorkBillList();
-                        ((WarM.Sb_EquipRepairWorkBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //维修申请单
@@ -475,7 +475,7 @@ namespace NETERP
 
                     case "sb_equiprepairrequestbilllist":
                         oForm = new WorkM.Sb_EquipRepairRequestBillList();
-                        ((WorkM.Sb_EquipRepairRequestBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -525,7 +525,7 @@ namespace NETERP
 
                     case "ys_receivebilllist":
                         oForm = new AccRecM.YS_ReceiveBillList();
-                        ((AccRecM.YS_ReceiveBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     // This is the advance receipt bill. It is paired, as every bill here is, with
@@ -539,7 +539,7 @@ namespace NETERP
 
                     case "ys_receivebeforebilllist":
                         oForm = new AccRecM.YS_ReceiveBeforeBillList();
-                        ((AccRecM.YS_ReceiveBeforeBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "ys_receivebackbill":
@@ -551,7 +551,7 @@ namespace NETERP
 
                     case "ys_receivebackbilllist":
                         oForm = new AccRecM.YS_ReceiveBackBillList();
-                        ((AccRecM.YS_ReceiveBackBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "ys_receiveotherbill":
@@ -563,7 +563,7 @@ namespace NETERP
 
                     case "ys_receiveotherbilllist":
                         oForm = new AccRecM.YS_ReceiveOtherBillList();
-                        ((AccRecM.YS_ReceiveOtherBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "ys_receiveshouldbill":
@@ -575,7 +575,7 @@ namespace NETERP
 
                     case "ys_receiveshouldbilllist":
                         oForm = new AccRecM.YS_ReceiveShouldBillList();
-                        ((AccRecM.YS_ReceiveShouldBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -584,7 +584,7 @@ namespace NETERP
                         // This key opens a CRM form. It is the only screen in this method from
                         // outside AccRecM, and it has no matching dialog key.
                         oForm = new CRM.A3_ReceiveBillList();
-                        ((CRM.A3_ReceiveBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                 }
@@ -630,7 +630,7 @@ namespace NETERP
 
                     case "yf_paymentotherbilllist":
                         oForm = new AccPayM.YF_PayMentOtherBillList();
-                        ((AccPayM.YF_PayMentOtherBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -643,7 +643,7 @@ namespace NETERP
 
                     case "yf_paymentshouldbilllist":
                         oForm = new AccPayM.YF_PayMentShouldBillList();
-                        ((AccPayM.YF_PayMentShouldBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -657,7 +657,7 @@ namespace NETERP
 
                     case "yf_paymentbilllist":
                         oForm = new AccPayM.YF_PayMentBillList();
-                        ((AccPayM.YF_PayMentBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -670,7 +670,7 @@ namespace NETERP
 
                     case "yf_paymentbeforebilllist":
                         oForm = new AccPayM.YF_PayMentBeforeBillList();
-                        ((AccPayM.YF_PayMentBeforeBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -683,7 +683,7 @@ namespace NETERP
 
                     case "yf_paymentbackbilllist":
                         oForm = new AccPayM.YF_PayMentBackBillList();
-                        ((AccPayM.YF_PayMentBackBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                 }
@@ -720,19 +720,19 @@ namespace NETERP
                         // The data import screens are in BaseSet, not CostM. The three keys differ
                         // only in their suffix, and each maps to its own class.
                         oForm = new BaseSet.Gy_DataIn_HotWater();
-                        ((BaseSet.Gy_DataIn_HotWater)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
                     case "gy_datain_houseno1":
                         oForm = new BaseSet.Gy_DataIn_HouseNo1();
-                        ((BaseSet.Gy_DataIn_HouseNo1)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
                     case "gy_datain_houseno2":
                         oForm = new BaseSet.Gy_DataIn_HouseNo2();
-                        ((BaseSet.Gy_DataIn_HouseNo2)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -741,13 +741,13 @@ namespace NETERP
                         // Despite the comment, this "_tmplist" key opens a list-type form as an
                         // MDI child, not a bill dialog.
                         oForm = new CostM.CB_ItemMoneyBill_TmpList();
-                        ((CostM.CB_ItemMoneyBill_TmpList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     //工费单列表
                     case "cb_itemmoneybilllist":
                         oForm = new CostM.CB_ItemMoneyBillList();
-                        ((CostM.CB_ItemMoneyBillList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
 
@@ -762,42 +762,42 @@ namespace NETERP
 
                     case "cb_bomcost":
                         oForm = new CostM.CB_BOMCost();
-                        ((CostM.CB_BOMCost)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "cb_stdbomcost":
                         oForm = new CostM.CB_StdBOMCost();
-                        ((CostM.CB_StdBOMCost)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "cb_paymoneycostlist":
                         oForm = new CostM.CB_PayMoneyCostList();
-                        ((CostM.CB_PayMoneyCostList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "cb_itemmoneycostlist":
                         oForm = new CostM.CB_ItemMoneyCostList();
-                        ((CostM.CB_ItemMoneyCostList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "cb_accmateoutpricelist":
                         oForm = new CostM.CB_AccMateOutPriceList();
-                        ((CostM.CB_AccMateOutPriceList)oForm).MdiParent = oMain;   //调用主窗体
+                        oForm.MdiParent = oMain;   //调用主窗体
                         oForm.Show();
                         break;
                     case "cb_entrustmoneycostlist":
                         oForm = new CostM.CB_EntrustMoneyCostList();
-                        ((CostM.CB_EntrustMoneyCostList)oForm).MdiParent = oMain;
+                        oForm.MdiParent = oMain;
                         oForm.Show();
                         break;
                     case "cb_initpaymoneycost":
                         oForm = new CostM.CB_InitPayMoneyCost();
-                        ((CostM.CB_InitPayMoneyCost)oForm).MdiParent = oMain;
+                        oForm.MdiParent = oMain;
                         oForm.Show();
                         break;
                     case "cb_initmatermoneycost":
                         oForm = new CostM.CB_InitMaterMoneyCost();
-                        ((CostM.CB_InitMaterMoneyCost)oForm).MdiParent = oMain;
+                        oForm.MdiParent = oMain;
                         oForm.Show();
                         break;
                 }
