@@ -423,21 +423,21 @@ namespace NETERP
                     case "gy_routingbilllist":
                         // This key and the next one take their form classes from PlanM rather than
                         // BaseSet, although they share this dispatcher.
-                        PlanM.Gy_RoutingBillList oRoutingBill = new PlanM.Gy_RoutingBillList();
-                        oRoutingBill.MdiParent = oMain; oRoutingBill.Show();
+                        PlanM.Gy_RoutingBillList oRoutingBillList = new PlanM.Gy_RoutingBillList();
+                        oRoutingBillList.MdiParent = oMain; oRoutingBillList.Show();
                         break;
 
                     // This key differs from "gy_routingbilllist" only by its ending. Callers must
                     // pass it exactly, since the list key opens a non-modal child window instead.
                     case "gy_routingbilll":
-                        PlanM.Gy_RoutingBill oRoutingBillL = new PlanM.Gy_RoutingBill();
+                        PlanM.Gy_RoutingBill oRoutingBill = new PlanM.Gy_RoutingBill();
                         // This screen opens as a modal dialog with no MdiParent. A form shown with
                         // ShowDialog cannot be an MDI child, because setting MdiParent before
                         // ShowDialog makes WinForms throw InvalidOperationException. The call
                         // blocks until the user closes the dialog, and no owner is passed, so
                         // oMain is not used for this key.
-                        oRoutingBillL.ShowDialog(); 
-                        oRoutingBillL.Dispose();
+                        oRoutingBill.ShowDialog(); 
+                        oRoutingBill.Dispose();
                         break;
 
                     // The user relation screens come in pairs. The "...list" key opens an MDI
@@ -477,8 +477,8 @@ namespace NETERP
                         break;
 
                     case "gy_selltype":
-                        BaseSet.Gy_SellType oSellMType = new BaseSet.Gy_SellType();
-                        oSellMType.MdiParent = oMain; oSellMType.Show();
+                        BaseSet.Gy_SellType oSellType = new BaseSet.Gy_SellType();
+                        oSellType.MdiParent = oMain; oSellType.Show();
                         break;
 
                     case "gy_cuslevel":
