@@ -35,7 +35,7 @@ INSERT INTO Xt_Version (VersionNum) VALUES ('12.1');
 INSERT INTO Xt_User (UserName, Password) VALUES ('admin', 'admin');
 
 INSERT INTO Xt_Xtgnb (gnbm, gnsy, gnmc) VALUES
-('cj', 'Zxxymk_CJGL', '厂具管理'),
+('cj', 'Zxxymk_CJGL', '车间管理'),
 ('cj001', 'sc_processplanchangelist', '计划排序更改'),
 ('cj002', 'sc_processplanchange', '计划排序更改'),
 ('cj003', 'kf_procinbill', '车间入库'),

@@ -63,10 +63,10 @@ namespace NETERP
             }
         }
         #endregion
-        #region 系统管理
+        #region 售后管理
 
         /// <summary>
-        /// SHXT 系统管理
+        /// SHXT 售后管理
         /// </summary>
         /// <param name="gnsy">功能书签</param>
         /// <param name="gnmc">功能名称</param>

@@ -25,7 +25,7 @@ namespace NETERP
             // is case-sensitive, so "CR" matches no case.
             switch (gnbm.Trim().Substring(0, 2))
             {
-                case "cj"://厂具管理
+                case "cj"://车间管理
                     // Module handlers receive gnsy, not gnbm. Inside a module the window is chosen
                     // by gnsy alone, while gnbm only picks the module.
                     Zxxymk_CJGL(gnsy, gnmc, oMain);
