@@ -404,7 +404,7 @@ namespace NETERP
 					case "kf_mateoutinbookreport":
 					{							
 						// The doubled semicolon is an empty statement and has no effect.
-						F.Kf_MateOutInBookReport oRunBillList=new F.Kf_MateOutInBookReport();;
+						F.Kf_MateOutInBookReport oRunBillList=new F.Kf_MateOutInBookReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;

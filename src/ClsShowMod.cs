@@ -139,10 +139,9 @@ namespace NETERP
                 // Lower-casing makes the match case-insensitive, so "Crm_LinkManBill" and
                 // "crm_linkmanbill" open the same form. Every case label below must therefore be
                 // all lower case, or it can never match.
-                string strGnsy = gnsy.ToLower();
                 // The case labels are menu function codes, not class names. Most follow the class
                 // name in lower case, but the two can differ; see "a3_seoutbilllist".
-                switch (strGnsy)
+                switch (gnsy.ToLower())
                 {
                     case "crm_complainbackvisitbill":
                         PlanM.Crm_ComplainBackVisitBill FrmCrm_ComplainBackVisitBill = new PlanM.Crm_ComplainBackVisitBill();
