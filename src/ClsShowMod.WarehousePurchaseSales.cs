@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using F = WarM;
 using Pub_Class;
 
 namespace NETERP
@@ -23,9 +22,7 @@ namespace NETERP
 				{
                     case "ic_mateoutrequestbilllist":
                         {
-                            // Forms here come from three places: WorkM, WarM and F, which is an
-                            // alias for WarM. The same form type can appear under either the WarM
-                            // name or the F name.
+                            // Forms here come from two namespaces, WorkM and WarM.
                             WorkM.IC_MateOutRequestBillList oFrm = new WorkM.IC_MateOutRequestBillList();
                             // Setting MdiParent before Show is what places a list screen inside
                             // the main window. This needs oMain to be an MDI container; otherwise
@@ -47,7 +44,7 @@ namespace NETERP
                     // "kf_movestockbill" open different forms.
                     case "kf_movestockbill_k3":
                         {
-                            F.Kf_MoveStockBill_K3 oMoveStockBill = new F.Kf_MoveStockBill_K3();
+                            WarM.Kf_MoveStockBill_K3 oMoveStockBill = new WarM.Kf_MoveStockBill_K3();
                             // BillStatus is set before ShowDialog so the dialog starts as a blank
                             // new document. Cases that skip this assignment get whatever status
                             // the form sets for itself.
@@ -60,14 +57,14 @@ namespace NETERP
                         }
                     case "kf_movestockbilllist_k3":
                         {
-                            F.Kf_MoveStockBillList_K3 oMoveStockBillList = new F.Kf_MoveStockBillList_K3();
+                            WarM.Kf_MoveStockBillList_K3 oMoveStockBillList = new WarM.Kf_MoveStockBillList_K3();
                             oMoveStockBillList.MdiParent = oMain;
                             oMoveStockBillList.Show();
                             break;
                         }
                     case "kf_productinbill_k3":
                         {
-                            F.Kf_ProductInBill_K3 oProductInBill = new F.Kf_ProductInBill_K3();
+                            WarM.Kf_ProductInBill_K3 oProductInBill = new WarM.Kf_ProductInBill_K3();
                             oProductInBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oProductInBill.ShowDialog();
                             oProductInBill.Dispose();
@@ -75,14 +72,14 @@ namespace NETERP
                         }
                     case "kf_productinbilllist_k3":
                         {
-                            F.Kf_ProductInBillList_K3 oProductInBillList = new F.Kf_ProductInBillList_K3();
+                            WarM.Kf_ProductInBillList_K3 oProductInBillList = new WarM.Kf_ProductInBillList_K3();
                             oProductInBillList.MdiParent = oMain;
                             oProductInBillList.Show();
                             break;
                         }
                     case "kf_otheroutbill_k3":
                         {
-                            F.Kf_OtherOutBill_K3 oOtherOutBill = new F.Kf_OtherOutBill_K3();
+                            WarM.Kf_OtherOutBill_K3 oOtherOutBill = new WarM.Kf_OtherOutBill_K3();
                             // No BillStatus is set here, unlike the _K3 document cases above, so
                             // this form opens in its own default state.
                             oOtherOutBill.ShowDialog();
@@ -91,28 +88,28 @@ namespace NETERP
                         }
                     case "kf_otheroutbilllist_k3":
                         {
-                            F.Kf_OtherOutBillList_K3 oOtherOutBillList = new F.Kf_OtherOutBillList_K3();
+                            WarM.Kf_OtherOutBillList_K3 oOtherOutBillList = new WarM.Kf_OtherOutBillList_K3();
                             oOtherOutBillList.MdiParent = oMain;
                             oOtherOutBillList.Show();
                             break;
                         }
                     case "kf_otherinbill_k3":
                         {
-                            F.Kf_OtherInBill_K3 oOtherInBill = new F.Kf_OtherInBill_K3();
+                            WarM.Kf_OtherInBill_K3 oOtherInBill = new WarM.Kf_OtherInBill_K3();
                             oOtherInBill.ShowDialog();
                             oOtherInBill.Dispose();
                             break;
                         }
                     case "kf_otherinbilllist_k3":
                         {
-                            F.Kf_OtherInBillList_K3 oOtherInBillList = new F.Kf_OtherInBillList_K3();
+                            WarM.Kf_OtherInBillList_K3 oOtherInBillList = new WarM.Kf_OtherInBillList_K3();
                             oOtherInBillList.MdiParent = oMain;
                             oOtherInBillList.Show();
                             break;
                         }
                     case "kf_mateoutbill_k3":
                         {
-                            F.Kf_MateOutBill_K3 oMateOutbill = new F.Kf_MateOutBill_K3();
+                            WarM.Kf_MateOutBill_K3 oMateOutbill = new WarM.Kf_MateOutBill_K3();
                             oMateOutbill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oMateOutbill.ShowDialog();
                             oMateOutbill.Dispose();
@@ -120,14 +117,14 @@ namespace NETERP
                         }
                     case "kf_mateoutbilllist_k3":
                         {
-                            F.Kf_MateOutBillList_K3 oMateOutBillList = new F.Kf_MateOutBillList_K3();
+                            WarM.Kf_MateOutBillList_K3 oMateOutBillList = new WarM.Kf_MateOutBillList_K3();
                             oMateOutBillList.MdiParent = oMain;
                             oMateOutBillList.Show();
                             break;
                         }
                     case "kf_selloutbill_k3":
                         {
-                            F.Kf_SellOutBill_K3 oSellOutBill = new F.Kf_SellOutBill_K3();
+                            WarM.Kf_SellOutBill_K3 oSellOutBill = new WarM.Kf_SellOutBill_K3();
                             oSellOutBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oSellOutBill.ShowDialog();
                             oSellOutBill.Dispose();
@@ -135,14 +132,14 @@ namespace NETERP
                         }
                     case "kf_selloutbilllist_k3":
                         {
-                            F.Kf_SellOutBillList_K3 oSellOutBillList = new F.Kf_SellOutBillList_K3();
+                            WarM.Kf_SellOutBillList_K3 oSellOutBillList = new WarM.Kf_SellOutBillList_K3();
                             oSellOutBillList.MdiParent = oMain;
                             oSellOutBillList.Show();
                             break;
                         }
                     case "kf_postockinbill_k3":
                         {
-                            F.Kf_POStockInBill_K3 oPOStockInBill = new F.Kf_POStockInBill_K3();
+                            WarM.Kf_POStockInBill_K3 oPOStockInBill = new WarM.Kf_POStockInBill_K3();
                             oPOStockInBill.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
                             oPOStockInBill.ShowDialog();
                             oPOStockInBill.Dispose();
@@ -165,7 +162,7 @@ namespace NETERP
                         }
                     case "kf_postockinbilllist_k3":
                         {
-                            F.Kf_POStockInBillList_K3 oPOStockInBillList = new F.Kf_POStockInBillList_K3();
+                            WarM.Kf_POStockInBillList_K3 oPOStockInBillList = new WarM.Kf_POStockInBillList_K3();
                             oPOStockInBillList.MdiParent = oMain;
                             oPOStockInBillList.Show();
                             break;
@@ -200,203 +197,203 @@ namespace NETERP
                         }					
 					case "kf_inceptentinbill":
 					{						
-						F.Kf_InceptEntInBill oRunBillList=new F.Kf_InceptEntInBill();							    
+						WarM.Kf_InceptEntInBill oRunBillList=new WarM.Kf_InceptEntInBill();							    
 						oRunBillList.ShowDialog();			
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_inceptentoutbilllist":
 					{									
-						F.Kf_InceptEntOutBillList oRunBillList=new F.Kf_InceptEntOutBillList();
+						WarM.Kf_InceptEntOutBillList oRunBillList=new WarM.Kf_InceptEntOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_inceptentinbilllist":
 					{									
-						F.Kf_InceptEntInBillList oRunBillList=new F.Kf_InceptEntInBillList();
+						WarM.Kf_InceptEntInBillList oRunBillList=new WarM.Kf_InceptEntInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}					
 					case "kf_inceptentoutbill":
 					{						
-						F.Kf_InceptEntOutBill oRunBillList=new F.Kf_InceptEntOutBill();							    
+						WarM.Kf_InceptEntOutBill oRunBillList=new WarM.Kf_InceptEntOutBill();							    
 						oRunBillList.ShowDialog();			
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustinbilllist":
 					{									
-						F.Kf_EntrustInBillList oRunBillList=new F.Kf_EntrustInBillList();
+						WarM.Kf_EntrustInBillList oRunBillList=new WarM.Kf_EntrustInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_entrustinbill":
 					{							
-						F.Kf_EntrustInBill oRunBillList=new F.Kf_EntrustInBill();							    
+						WarM.Kf_EntrustInBill oRunBillList=new WarM.Kf_EntrustInBill();							    
 						oRunBillList.ShowDialog();			
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustoutbilllist":
 					{
-						F.Kf_EntrustOutBillList oRunBillList=new F.Kf_EntrustOutBillList();
+						WarM.Kf_EntrustOutBillList oRunBillList=new WarM.Kf_EntrustOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_entrustoutbill":
 					{						
-						F.Kf_EntrustOutBill oRunBillList=new F.Kf_EntrustOutBill();							    
+						WarM.Kf_EntrustOutBill oRunBillList=new WarM.Kf_EntrustOutBill();							    
 						oRunBillList.ShowDialog();			
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_selloutbilllist":
 					{						
-						F.Kf_SellOutBillList oRunBillList=new F.Kf_SellOutBillList();
+						WarM.Kf_SellOutBillList oRunBillList=new WarM.Kf_SellOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_selloutbill":
 					{						
-						F.Kf_SellOutBill oRunBillList=new F.Kf_SellOutBill();							    
+						WarM.Kf_SellOutBill oRunBillList=new WarM.Kf_SellOutBill();							    
 						oRunBillList.ShowDialog();				
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_mateoutbilllist":
 					{							
-						F.Kf_MateOutBillList oRunBillList=new F.Kf_MateOutBillList();
+						WarM.Kf_MateOutBillList oRunBillList=new WarM.Kf_MateOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_mateoutbill":
 					{							
-						F.Kf_MateOutBill oRunBillList=new F.Kf_MateOutBill();							    
+						WarM.Kf_MateOutBill oRunBillList=new WarM.Kf_MateOutBill();							    
 						oRunBillList.ShowDialog();		
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_productinbilllist":
 					{
-						F.Kf_ProductInBillList oRunBillList=new F.Kf_ProductInBillList();
+						WarM.Kf_ProductInBillList oRunBillList=new WarM.Kf_ProductInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_productinbill":
 					{		
-						F.Kf_ProductInBill oRunBillList=new F.Kf_ProductInBill();							    
+						WarM.Kf_ProductInBill oRunBillList=new WarM.Kf_ProductInBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_postockinbilllist":
 					{							
-						F.Kf_POStockInBillList oRunBillList=new F.Kf_POStockInBillList();
+						WarM.Kf_POStockInBillList oRunBillList=new WarM.Kf_POStockInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_postockinbill":
 					{		
-						F.Kf_POStockInBill oRunBillList=new F.Kf_POStockInBill();							    
+						WarM.Kf_POStockInBill oRunBillList=new WarM.Kf_POStockInBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_otherinbilllist":
 					{							
-						F.Kf_OtherInBillList oRunBillList=new F.Kf_OtherInBillList();
+						WarM.Kf_OtherInBillList oRunBillList=new WarM.Kf_OtherInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_otherinbill":
 					{		
-						F.Kf_OtherInBill oRunBillList=new F.Kf_OtherInBill();							    
+						WarM.Kf_OtherInBill oRunBillList=new WarM.Kf_OtherInBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_otheroutbilllist":
 					{							
-						F.Kf_OtherOutBillList oRunBillList=new F.Kf_OtherOutBillList();
+						WarM.Kf_OtherOutBillList oRunBillList=new WarM.Kf_OtherOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_otheroutbill":
 					{		
-						F.Kf_OtherOutBill oRunBillList=new F.Kf_OtherOutBill();							    
+						WarM.Kf_OtherOutBill oRunBillList=new WarM.Kf_OtherOutBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_movestockbilllist":
 					{							
-						F.Kf_MoveStockBillList oRunBillList=new F.Kf_MoveStockBillList();
+						WarM.Kf_MoveStockBillList oRunBillList=new WarM.Kf_MoveStockBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_movestockbill":
 					{							
-						F.Kf_MoveStockBill oRunBillList=new F.Kf_MoveStockBill();							    
+						WarM.Kf_MoveStockBill oRunBillList=new WarM.Kf_MoveStockBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_checkstockbilllist":
 					{							
-						F.Kf_CheckStockBillList oRunBillList=new F.Kf_CheckStockBillList();
+						WarM.Kf_CheckStockBillList oRunBillList=new WarM.Kf_CheckStockBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_checkstockbill":
 					{		
-						F.Kf_CheckStockBill oRunBillList=new F.Kf_CheckStockBill();							    
+						WarM.Kf_CheckStockBill oRunBillList=new WarM.Kf_CheckStockBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_entrustcheckstockbilllist":
 					{							
-						F.Kf_EntrustCheckStockBillList oRunBillList=new F.Kf_EntrustCheckStockBillList();
+						WarM.Kf_EntrustCheckStockBillList oRunBillList=new WarM.Kf_EntrustCheckStockBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_entrustcheckstockbill":
 					{
-						F.Kf_EntrustCheckStockBill oRunBillList=new F.Kf_EntrustCheckStockBill();							    
+						WarM.Kf_EntrustCheckStockBill oRunBillList=new WarM.Kf_EntrustCheckStockBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_mateoutrequestbilllist":
 					{							
-						F.Kf_MateOutRequestBillList oRunBillList=new F.Kf_MateOutRequestBillList();
+						WarM.Kf_MateOutRequestBillList oRunBillList=new WarM.Kf_MateOutRequestBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_mateoutrequestbill":
 					{
-						F.Kf_MateOutRequestBill oRunBillList=new F.Kf_MateOutRequestBill();							    
+						WarM.Kf_MateOutRequestBill oRunBillList=new WarM.Kf_MateOutRequestBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
 					}
 					case "kf_icinventorylist":
 					{							
-						F.KF_ICInventoryList oCkLogQuery=new F.KF_ICInventoryList();
+						WarM.KF_ICInventoryList oCkLogQuery=new WarM.KF_ICInventoryList();
 						oCkLogQuery.MdiParent=oMain;							    
 						oCkLogQuery.Show();	
 						break;
@@ -404,42 +401,42 @@ namespace NETERP
 					case "kf_mateoutinbookreport":
 					{							
 						// The doubled semicolon is an empty statement and has no effect.
-						F.Kf_MateOutInBookReport oRunBillList=new F.Kf_MateOutInBookReport();
+						WarM.Kf_MateOutInBookReport oRunBillList=new WarM.Kf_MateOutInBookReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_mateoutsumreport":
 					{							
-						F.Kf_MateOutSumReport oRunBillList=new F.Kf_MateOutSumReport();
+						WarM.Kf_MateOutSumReport oRunBillList=new WarM.Kf_MateOutSumReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_matestockaccount":
 					{							
-						F.Kf_MateStockAccount oRunBillList=new F.Kf_MateStockAccount();
+						WarM.Kf_MateStockAccount oRunBillList=new WarM.Kf_MateStockAccount();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_pstockinoutreport":
 					{							
-						F.Kf_PStockInOutReport oRunBillList=new F.Kf_PStockInOutReport();
+						WarM.Kf_PStockInOutReport oRunBillList=new WarM.Kf_PStockInOutReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_pstockinoutsumreport":
 					{							
-						F.Kf_PStockInOutSumReport oRunBillList=new F.Kf_PStockInOutSumReport();
+						WarM.Kf_PStockInOutSumReport oRunBillList=new WarM.Kf_PStockInOutSumReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_safestockreport":
 					{							
-						F.Kf_SafeStockReport oRunBillList=new F.Kf_SafeStockReport();
+						WarM.Kf_SafeStockReport oRunBillList=new WarM.Kf_SafeStockReport();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
@@ -521,14 +518,14 @@ namespace NETERP
 					// menu reaches the stock-in screens directly.
 					case "kf_postockinbilllist":
 					{							
-						F.Kf_POStockInBillList oRunBillList=new F.Kf_POStockInBillList();
+						WarM.Kf_POStockInBillList oRunBillList=new WarM.Kf_POStockInBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_postockinbill":
 					{		
-						F.Kf_POStockInBill oRunBillList=new F.Kf_POStockInBill();							    
+						WarM.Kf_POStockInBill oRunBillList=new WarM.Kf_POStockInBill();							    
 						oRunBillList.ShowDialog();	
 						oRunBillList.Dispose();
 						break;
@@ -712,14 +709,14 @@ namespace NETERP
 					// opens without BillStatus. Here the document form starts in new-entry mode.
 					case "kf_selloutbilllist":
 					{											
-						F.Kf_SellOutBillList oRunBillList=new F.Kf_SellOutBillList();
+						WarM.Kf_SellOutBillList oRunBillList=new WarM.Kf_SellOutBillList();
 						oRunBillList.MdiParent=oMain;							    
 						oRunBillList.Show();	
 						break;
 					}
 					case "kf_selloutbill":
 					{											
-						F.Kf_SellOutBill oRunBillList=new F.Kf_SellOutBill();							    
+						WarM.Kf_SellOutBill oRunBillList=new WarM.Kf_SellOutBill();							    
 						// Unlike the warehouse version of this key, the sales menu forces the
 						// document to open as a new entry.
 						oRunBillList.BillStatus = ClsPub.Enum_BillStatus.AddNewBill;
